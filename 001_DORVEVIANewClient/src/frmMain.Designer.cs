@@ -726,6 +726,7 @@ namespace DORVEVIA.NewClient
             // 
             // tim_Adv
             // 
+            this.tim_Adv.Enabled = true;
             this.tim_Adv.Tick += new System.EventHandler(this.tim_Adv_Tick);
             // 
             // pan_select

@@ -808,7 +808,7 @@ namespace DORVEVIA.NewClient
                     h = 680;
                 }
             }
-            frmPlay f = new frmPlay(arr[0], ServerUrl + arr[1], h, w);
+            frmBrowser f = new frmBrowser(arr[0], ServerUrl + arr[1], h, w);
             f.ShowDialog();
         }
 

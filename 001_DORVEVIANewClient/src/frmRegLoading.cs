@@ -1,5 +1,3 @@
-using DORVEVIA.Tools;
-using DORVEVIA.UIComponents;
 using System;
 using System.Drawing;
 using System.IO;

@@ -620,9 +620,9 @@ namespace DORVEVIA.SetUp
         private static bool IsInsideFolder(string baseFolder, string path)
         {
             string root = Path.GetFullPath(baseFolder);
-            if (!root.EndsWith("\\"))
+            if (!root.EndsWith(Path.DirectorySeparatorChar.ToString()))
             {
-                root += "\\";
+                root += Path.DirectorySeparatorChar;
             }
             return Path.GetFullPath(path).StartsWith(root, StringComparison.OrdinalIgnoreCase);
         }

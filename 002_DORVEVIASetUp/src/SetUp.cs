@@ -196,7 +196,7 @@ namespace DORVEVIA.SetUp
         private void btn_Close_Click(object sender, EventArgs e)
         {
             //进行更新成功后重启系统
-            Process.Start(Application.StartupPath + "\\聚房通ERP.exe");
+            Process.Start(System.IO.Path.Combine(Application.StartupPath, "聚房通ERP.exe"));
             Application.Exit();
         }
 
