@@ -8,7 +8,7 @@ namespace DORVEVIA.Common
     {
         private const int EM_SETCUEBANNER = 0x1501;
 
-        [DllImport("user32.dll", CharSet = CharSet.Unicode)]
+        [DllImport("user32.dll", CharSet = CharSet.Auto)]
         private static extern IntPtr SendMessage(IntPtr hWnd, int msg, IntPtr wParam, string lParam);
 
         /// <summary>

@@ -1,0 +1,157 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DORVEVIA.NewClient;
+using DORVEVIA.SetUp;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace DORVEVIA.Tests
+{
+    /// <summary>
+    /// Runs forms on a UI thread of their own against the ERP stand-in, answers every frmMsg and
+    /// records its text.
+    /// </summary>
+    public static class Ui
+    {
+        public static readonly List<string> Messages = new List<string>();
+        public static DialogResult Answer = DialogResult.OK;
+        public static readonly string Dir = Application.StartupPath;
+        public static readonly string UserInfo = Path.Combine(Dir, "UserInfo.xml");
+        private static string serverUrl;
+
+        /// <summary>The stand-in server, started once in this process on a free port.</summary>
+        public static string ServerUrl
+        {
+            get
+            {
+                if (serverUrl == null)
+                {
+                    TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+                    probe.Start();
+                    int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+                    probe.Stop();
+                    new Thread(() => ErpServer.Program.Main(new[] { port.ToString() })) { IsBackground = true }.Start();
+                    serverUrl = "http://127.0.0.1:" + port;
+                    Pump(() => NewClient.Common.PostUrl(serverUrl + "/WebBrowser/AreaTree").StartsWith("["), 10);
+                }
+                return serverUrl;
+            }
+        }
+
+        /// <summary>A fresh UserInfo.xml pointing at the stand-in, bound to the code when one is given.</summary>
+        public static void ResetSettings(string companyCode = null)
+        {
+            File.WriteAllText(UserInfo, "<?xml version=\"1.0\" encoding=\"utf-8\"?><Servers><SendUrl Name=\"" + ServerUrl + "\" /><TimeOut Name=\"10\" /></Servers>");
+            if (companyCode != null)
+            {
+                new XmlFiles(UserInfo).InsertNode("1.0.0.0", LocalInfo.EncryptString(companyCode), UserInfo, "Servers/ServerKey", "ServerKey");
+            }
+        }
+
+        public static void Run(Action body)
+        {
+            string url = ServerUrl;
+            Exception error = null;
+            Thread thread = new Thread(() =>
+            {
+                Messages.Clear();
+                Answer = DialogResult.OK;
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (frmMsg msg in Application.OpenForms.OfType<frmMsg>().Where(f => f.Visible && f.DialogResult == DialogResult.None).ToList())
+                    {
+                        Messages.Add(msg.Controls["lab_Message"].Text);
+                        msg.DialogResult = Answer;
+                    }
+                };
+                timer.Start();
+                try
+                {
+                    body();
+                }
+                catch (Exception ex)
+                {
+                    error = ex;
+                }
+                timer.Dispose();
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    form.Dispose();
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            if (!thread.Join(180000))
+            {
+                throw new TimeoutException("UI thread");
+            }
+            if (error != null)
+            {
+                throw new Exception(error.GetType().Name + ": " + error.Message, error);
+            }
+        }
+
+        /// <summary>Runs the message loop until the condition holds.</summary>
+        public static void Pump(Func<bool> until, int seconds = 30)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (!until())
+            {
+                if (DateTime.Now > end)
+                {
+                    throw new TimeoutException("waiting; messages: " + string.Join(" / ", Messages));
+                }
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        public static void Wait(int milliseconds)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            Pump(() => DateTime.Now > end);
+        }
+
+        public static T Get<T>(object target, string field)
+        {
+            return (T)target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+        }
+
+        /// <summary>Raises the control's Click event, as a mouse click does.</summary>
+        public static void Click(object target, string control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Get<Control>(target, control), new object[] { EventArgs.Empty });
+        }
+
+        public static void Type(object target, string textBox, string text)
+        {
+            Get<TextBox>(target, textBox).Text = text;
+        }
+
+        public static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
+        }
+
+        /// <summary>The screen frmLogin shows now.</summary>
+        public static Form Screen(frmLogin login)
+        {
+            return Get<Form>(login, "sonForm");
+        }
+
+        /// <summary>The six-digit code last sent by the SMS stand-in.</summary>
+        public static string LastSmsCode()
+        {
+            string line = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SmsOutbox.txt")).Last();
+            return System.Text.RegularExpressions.Regex.Match(line, "\"code\":\"(\\d+)\"").Groups[1].Value;
+        }
+    }
+}
