@@ -125,10 +125,10 @@ namespace DORVEVIA.Tests
             return (T)target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
         }
 
-        /// <summary>Raises the control's Click event, as a mouse click does.</summary>
-        public static void Click(object target, string control)
+        /// <summary>Raises the control's Click (or other) event, as the mouse does.</summary>
+        public static void Click(object target, string control, string handler = "OnClick")
         {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Get<Control>(target, control), new object[] { EventArgs.Empty });
+            typeof(Control).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Get<Control>(target, control), new object[] { EventArgs.Empty });
         }
 
         public static void Type(object target, string textBox, string text)

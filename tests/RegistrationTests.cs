@@ -1,0 +1,90 @@
+using System.Windows.Forms;
+using DORVEVIA.NewClient;
+using DORVEVIA.SetUp;
+using Xunit;
+
+namespace DORVEVIA.Tests
+{
+    public class RegistrationTests
+    {
+        private static Form ShowRegistration(frmLogin login)
+        {
+            login.Show();
+            Ui.Click(Ui.Screen(login), "xbt_company_Registered");
+            Form reg = Ui.Screen(login);
+            Ui.Pump(() => Ui.Get<ListBox>(reg, "listBoxCity").Items.Count > 0);
+            return reg;
+        }
+
+        [Fact]
+        public void RegisteringACompanySavesItsNewCodeAndReturnsToLogin()
+        {
+            Ui.Run(() =>
+            {
+                Ui.ResetSettings();
+                frmLogin login = new frmLogin();
+                Form reg = ShowRegistration(login);
+                ListBox provinces = Ui.Get<ListBox>(reg, "listboxProvince");
+                ListBox cities = Ui.Get<ListBox>(reg, "listBoxCity");
+                Assert.Equal("广东省", provinces.Text);
+                Assert.Equal(3, cities.Items.Count);
+                provinces.SelectedIndex = 1;
+                Assert.Equal(2, cities.Items.Count);
+                cities.SelectedIndex = 1;
+                Ui.Click(reg, "listBoxCity", "OnDoubleClick");
+                Assert.Equal("浙江省-宁波市", Ui.Get<TextBox>(reg, "txt_reg_city").Text);
+
+                Ui.Click(reg, "lbl_reg_phone_getcode");
+                Ui.Type(reg, "txt_reg_company", "示例房产经纪有限公司");
+                Ui.Type(reg, "txt_reg_phone", "13800000001");
+                Ui.Click(reg, "lbl_reg_phone_getcode");
+                Ui.Type(reg, "txt_reg_phone", "13700000001");
+                Ui.Click(reg, "lbl_reg_phone_getcode");
+                Ui.Type(reg, "txt_reg_company", "宁波新居地产");
+                Ui.Click(reg, "lbl_reg_phone_getcode");
+                Assert.Equal(new[] { "请填写公司名称", "当前手机号已在系统注册账户，请重新输入手机号", "已存在当前注册的公司，请联系客服或公司管理员" }, Ui.Messages);
+                Ui.Pump(() => Ui.Get<Label>(reg, "lbl_reg_phone_getcode").Text.EndsWith("秒"));
+
+                Ui.Type(reg, "txt_reg_code", Ui.LastSmsCode());
+                Ui.Type(reg, "txt_reg_name", "wangwu");
+                Ui.Type(reg, "txt_reg_pwd", "pw123456");
+                Ui.Type(reg, "txt_reg_conpwd", "pw12345");
+                Ui.Click(reg, "xbt_reg_submit");
+                Assert.Equal("密码和确认密码不相同，请重新输入", Ui.Messages[3]);
+                Ui.Type(reg, "txt_reg_conpwd", "pw123456");
+                Ui.Click(reg, "xbt_reg_submit");
+                Form loading = Ui.Screen(login);
+                Assert.IsType<frmRegLoading>(loading);
+                Ui.Pump(() => Ui.Get<Label>(loading, "lab_reg_load_code").Text.Length == 8, 60);
+                string code = Ui.Get<Label>(loading, "lab_reg_load_code").Text;
+                Assert.Equal(code, LocalInfo.DecryptString(new XmlFiles(Ui.UserInfo).GetNodeValue("/Servers/ServerKey")));
+                Ui.Pump(() => Ui.Screen(login) is frmSonLogin, 30);
+                Form son = Ui.Screen(login);
+                Ui.Pump(() => Ui.Get<Control>(son, "xbt_login").Enabled);
+                Ui.Type(son, "txt_phone", "13700000001");
+                Ui.Type(son, "txt_pwd", "pw123456");
+                Ui.Click(son, "xbt_login");
+                Assert.Equal(DialogResult.OK, login.DialogResult);
+                Assert.Contains("|宁波新居地产|", frmLogin.data);
+            });
+        }
+
+        [Fact]
+        public void ANameTakenMeanwhileReturnsToRegistration()
+        {
+            Ui.Run(() =>
+            {
+                Ui.ResetSettings();
+                NewClient.Common.PostUrl(Ui.ServerUrl + "/WebBrowser/AddMac?ManagerPhone=13700000002&CompanyName=" + System.Uri.EscapeDataString("示例房产经纪有限公司"));
+                frmLogin login = new frmLogin();
+                login.Show();
+                frmRegLoading.LoadType = 0;
+                frmRegLoading.LoadText = "13700000002";
+                frmLogin.ChangeFormName = "DORVEVIA.NewClient.frmRegLoading";
+                frmLogin.ChangeSonForm();
+                Ui.Pump(() => Ui.Screen(login) is frmRegistration);
+                Assert.Equal(new[] { "存在相同名称企业，请联系公司管理员获取企业码" }, Ui.Messages);
+            });
+        }
+    }
+}
