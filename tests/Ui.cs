@@ -22,6 +22,8 @@ namespace DORVEVIA.Tests
     {
         public static readonly List<string> Messages = new List<string>();
         public static DialogResult Answer = DialogResult.OK;
+        /// <summary>Handles any other modal window while it is open.</summary>
+        public static Action<Form> Dialog;
         public static readonly string Dir = Application.StartupPath;
         public static readonly string UserInfo = Path.Combine(Dir, "UserInfo.xml");
         private static string serverUrl;
@@ -63,6 +65,7 @@ namespace DORVEVIA.Tests
             {
                 Messages.Clear();
                 Answer = DialogResult.OK;
+                Dialog = null;
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
                 timer.Tick += (s, e) =>
                 {
@@ -70,6 +73,10 @@ namespace DORVEVIA.Tests
                     {
                         Messages.Add(msg.Controls["lab_Message"].Text);
                         msg.DialogResult = Answer;
+                    }
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !(f is frmMsg)).ToList())
+                    {
+                        Dialog?.Invoke(form);
                     }
                 };
                 timer.Start();
@@ -128,7 +135,26 @@ namespace DORVEVIA.Tests
         /// <summary>Raises the control's Click (or other) event, as the mouse does.</summary>
         public static void Click(object target, string control, string handler = "OnClick")
         {
-            typeof(Control).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Get<Control>(target, control), new object[] { EventArgs.Empty });
+            Raise(Get<Control>(target, control), handler);
+        }
+
+        public static void Raise(Control control, string handler = "OnClick")
+        {
+            typeof(Control).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>The control below root whose text is the given one.</summary>
+        public static Control Find(Control root, string text)
+        {
+            foreach (Control child in root.Controls)
+            {
+                Control found = child.Text == text ? child : Find(child, text);
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
         }
 
         public static void Type(object target, string textBox, string text)

@@ -25,8 +25,10 @@ namespace DORVEVIA.NewClient
             {
                 //升级服务器无响应，继续登录
             }
+            //Mono 的模态窗口不把鼠标键盘交给嵌入的子界面，因此登录窗口作为主窗口运行
             frmLogin login = new frmLogin();
-            if (login.ShowDialog() == DialogResult.OK)
+            Application.Run(login);
+            if (login.DialogResult == DialogResult.OK)
             {
                 Application.Run(new frmMain(frmLogin.CompanyID, frmLogin.UserName, frmLogin.PassWord, frmLogin.data, frmLogin.ServerUrl, frmLogin.TimeOut));
             }

@@ -358,10 +358,9 @@ namespace DORVEVIA.NewClient
                 if (!list[i].Browser.Title.Contains(list[i].tabName))
                 {
                     list[i].bindTitle(list[i].Browser.Title);
-
-                    list[i].Top = 2;
-                    list[i].Left = leftNum * i - marNum;
                 }
+                list[i].Top = 2;
+                list[i].Left = leftNum * i - marNum;
             }
         }
 
@@ -1057,7 +1056,7 @@ namespace DORVEVIA.NewClient
 
                     int type = int.Parse(arr[0]);
                     string name = arr[1];
-                    string url = arr[2];
+                    string url = ServerUrl + arr[2];
                     string color = arr[3];
 
                     var m_pan = this.panel1;
