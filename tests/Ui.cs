@@ -35,6 +35,10 @@ namespace DORVEVIA.Tests
             {
                 if (serverUrl == null)
                 {
+                    // AppUpdater leaves a response open at each check; one process here checks many times.
+                    ServicePointManager.DefaultConnectionLimit = 100;
+                    // The server logs each request; nothing reads the test host's output to the end.
+                    Console.SetOut(TextWriter.Null);
                     TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
                     probe.Start();
                     int port = ((IPEndPoint)probe.LocalEndpoint).Port;
@@ -57,11 +61,33 @@ namespace DORVEVIA.Tests
             }
         }
 
+        private static Control uiThread;
+
+        /// <summary>
+        /// Runs the body on the one UI thread of this process (Mono's WinForms reports back from
+        /// other threads to the first UI thread only), answering frmMsg while it runs.
+        /// </summary>
         public static void Run(Action body)
         {
             string url = ServerUrl;
+            if (uiThread == null)
+            {
+                ManualResetEvent ready = new ManualResetEvent(false);
+                Thread thread = new Thread(() =>
+                {
+                    SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                    uiThread = new Control();
+                    uiThread.CreateControl();
+                    ready.Set();
+                    Application.Run();
+                }) { IsBackground = true };
+                thread.SetApartmentState(ApartmentState.STA);
+                thread.Start();
+                ready.WaitOne();
+            }
             Exception error = null;
-            Thread thread = new Thread(() =>
+            ManualResetEvent done = new ManualResetEvent(false);
+            uiThread.BeginInvoke(new MethodInvoker(() =>
             {
                 Messages.Clear();
                 Answer = DialogResult.OK;
@@ -74,7 +100,7 @@ namespace DORVEVIA.Tests
                         Messages.Add(msg.Controls["lab_Message"].Text);
                         msg.DialogResult = Answer;
                     }
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !(f is frmMsg)).ToList())
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && f.DialogResult == DialogResult.None && !(f is frmMsg)).ToList())
                     {
                         Dialog?.Invoke(form);
                     }
@@ -93,10 +119,9 @@ namespace DORVEVIA.Tests
                 {
                     form.Dispose();
                 }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            if (!thread.Join(180000))
+                done.Set();
+            }));
+            if (!done.WaitOne(180000))
             {
                 throw new TimeoutException("UI thread");
             }

@@ -37,7 +37,7 @@ namespace DORVEVIA.SetUp
                 writer.Write(0); // file size
                 writer.Write(0); // icon index
                 writer.Write(1); // SW_SHOWNORMAL
-                writer.Write(new byte[10]); // hot key and reserved
+                writer.Write(new byte[12]); // hot key and reserved
                 foreach (string s in strings)
                 {
                     if (!string.IsNullOrEmpty(s))
