@@ -10,19 +10,26 @@ namespace DORVEVIA.NewClient
     {
         public frmMsg(string title, string message, bool showCancel)
         {
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
+            this.FormBorderStyle = FormBorderStyle.None;
             this.StartPosition = FormStartPosition.CenterScreen;
             this.ShowInTaskbar = false;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
             this.BackColor = Color.White;
             this.ClientSize = new Size(400, 180);
             this.Text = title;
+            Label lab_Title = new Label();
+            lab_Title.Dock = DockStyle.Top;
+            lab_Title.Height = 30;
+            lab_Title.BackColor = Color.FromArgb(104, 165, 211);
+            lab_Title.ForeColor = Color.White;
+            lab_Title.Font = new Font("微软雅黑", 10.5F, FontStyle.Bold);
+            lab_Title.TextAlign = ContentAlignment.MiddleLeft;
+            lab_Title.Text = title;
+            this.Controls.Add(lab_Title);
             Label lab_Message = new Label();
             lab_Message.Name = "lab_Message";
             lab_Message.Font = new Font("微软雅黑", 10.5F);
-            lab_Message.Location = new Point(20, 20);
-            lab_Message.Size = new Size(360, 100);
+            lab_Message.Location = new Point(20, 45);
+            lab_Message.Size = new Size(360, 80);
             lab_Message.Text = message;
             this.Controls.Add(lab_Message);
             Button btn_OK = new Button();
