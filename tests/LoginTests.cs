@@ -37,6 +37,7 @@ namespace DORVEVIA.Tests
                 Assert.Equal(DialogResult.None, login.DialogResult);
                 LogIn(son, "zhangsan", "123456");
                 Assert.Equal(DialogResult.OK, login.DialogResult);
+                Assert.True(login.IsDisposed);
                 Assert.Equal("zhangsan", new XmlFiles(Ui.UserInfo).GetNodeValue("//UserName"));
                 frmMain main = new frmMain(frmLogin.CompanyID, frmLogin.UserName, frmLogin.PassWord, frmLogin.data, frmLogin.ServerUrl, frmLogin.TimeOut);
                 main.Show();

@@ -62,6 +62,12 @@ namespace DORVEVIA.NewClient
         public static void CloseLogin()
         {
             current.DialogResult = DialogResult.OK;
+            //Mono 在“登录中”窗口（另一线程的模态窗口）关闭前禁用本窗口，被禁用的窗口不响应关闭
+            while (!current.Enabled)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
             current.Close();
         }
     }
