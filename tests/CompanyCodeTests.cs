@@ -7,11 +7,6 @@ namespace DORVEVIA.Tests
 {
     public class CompanyCodeTests
     {
-        private static string SavedCode()
-        {
-            return LocalInfo.DecryptString(new XmlFiles(Ui.UserInfo).GetNodeValue("/Servers/ServerKey"));
-        }
-
         [Fact]
         public void BindingAnExistingCodeSavesItAndOpensLogin()
         {
@@ -27,7 +22,7 @@ namespace DORVEVIA.Tests
                 Ui.Click(bind, "xbn_bind_comcode");
                 Ui.Pump(() => Ui.Screen(login) is frmSonLogin);
                 Assert.Contains("企业码绑定成功", Ui.Messages[1]);
-                Assert.Equal("HX8K2P7Q", SavedCode());
+                Assert.Equal("HX8K2P7Q", Ui.SavedCode());
             });
         }
 

@@ -15,13 +15,6 @@ namespace DORVEVIA.Tests
             return son;
         }
 
-        private static void LogIn(Form son, string name, string password)
-        {
-            Ui.Type(son, "txt_phone", name);
-            Ui.Type(son, "txt_pwd", password);
-            Ui.Click(son, "xbt_login");
-        }
-
         [Fact]
         public void RightPasswordClosesLoginAndOpensMainWithStations()
         {
@@ -32,10 +25,10 @@ namespace DORVEVIA.Tests
                 Form son = ShowLogin(login);
                 Ui.Click(son, "xbt_login");
                 Assert.Equal("请填写完整的登录信息!", Ui.Messages[0]);
-                LogIn(son, "zhangsan", "wrong");
+                Ui.LogIn(son, "zhangsan", "wrong");
                 Assert.Contains("用户名或密码错误", Ui.Messages[1]);
                 Assert.Equal(DialogResult.None, login.DialogResult);
-                LogIn(son, "zhangsan", "123456");
+                Ui.LogIn(son, "zhangsan", "123456");
                 Assert.Equal(DialogResult.OK, login.DialogResult);
                 Assert.True(login.IsDisposed);
                 Assert.Equal("zhangsan", new XmlFiles(Ui.UserInfo).GetNodeValue("//UserName"));
@@ -85,9 +78,7 @@ namespace DORVEVIA.Tests
                 Ui.Click(forget, "xbt_forget_submit");
                 Assert.Equal(new[] { "请输入正确的手机号", "当前手机号在系统不存在，请重新输入手机号", "验证码不正确或失效，请重新输入",
                     "请输入密码", "密码和确认密码不相同，请重新输入", "密码修改成功，请返回登陆" }, Ui.Messages);
-                Form son = Ui.Screen(login);
-                Ui.Pump(() => Ui.Get<Control>(son, "xbt_login").Enabled);
-                LogIn(son, "13800000002", "newpass1");
+                Ui.LogIn(Ui.Screen(login), "13800000002", "newpass1");
                 Assert.Equal(DialogResult.OK, login.DialogResult);
             });
         }

@@ -57,13 +57,9 @@ namespace DORVEVIA.Tests
                 Assert.IsType<frmRegLoading>(loading);
                 Ui.Pump(() => Ui.Get<Label>(loading, "lab_reg_load_code").Text.Length == 8, 60);
                 string code = Ui.Get<Label>(loading, "lab_reg_load_code").Text;
-                Assert.Equal(code, LocalInfo.DecryptString(new XmlFiles(Ui.UserInfo).GetNodeValue("/Servers/ServerKey")));
+                Assert.Equal(code, Ui.SavedCode());
                 Ui.Pump(() => Ui.Screen(login) is frmSonLogin, 30);
-                Form son = Ui.Screen(login);
-                Ui.Pump(() => Ui.Get<Control>(son, "xbt_login").Enabled);
-                Ui.Type(son, "txt_phone", "13700000001");
-                Ui.Type(son, "txt_pwd", "pw123456");
-                Ui.Click(son, "xbt_login");
+                Ui.LogIn(Ui.Screen(login), "13700000001", "pw123456");
                 Assert.Equal(DialogResult.OK, login.DialogResult);
                 Assert.Contains("|宁波新居地产|", frmLogin.data);
             });

@@ -69,7 +69,7 @@ namespace DORVEVIA.Tests
         /// </summary>
         public static void Run(Action body)
         {
-            string url = ServerUrl;
+            _ = ServerUrl; // starts the server before the UI thread waits on it
             if (uiThread == null)
             {
                 ManualResetEvent ready = new ManualResetEvent(false);
@@ -196,6 +196,21 @@ namespace DORVEVIA.Tests
         public static Form Screen(frmLogin login)
         {
             return Get<Form>(login, "sonForm");
+        }
+
+        /// <summary>Logs in on the login screen once it has fetched the company.</summary>
+        public static void LogIn(Form son, string name, string password)
+        {
+            Pump(() => Get<Control>(son, "xbt_login").Enabled);
+            Type(son, "txt_phone", name);
+            Type(son, "txt_pwd", password);
+            Click(son, "xbt_login");
+        }
+
+        /// <summary>The company code UserInfo.xml holds, decrypted.</summary>
+        public static string SavedCode()
+        {
+            return LocalInfo.DecryptString(new XmlFiles(UserInfo).GetNodeValue("/Servers/ServerKey"));
         }
 
         /// <summary>The six-digit code last sent by the SMS stand-in.</summary>
