@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using DORVEVIA.NewClient;
 using DORVEVIA.SetUp;
@@ -36,6 +37,26 @@ namespace DORVEVIA.Tests
                 main.Show();
                 Assert.Equal("zhangsan·店", Ui.Get<Label>(main, "lbl_title_nikename").Text);
                 Assert.Equal(2, main.objs.Count);
+            });
+        }
+
+        [Fact]
+        public void QuickAnswersCloseTheLoadingWindowAndLoginStillWorks()
+        {
+            Ui.Run(() =>
+            {
+                Ui.ResetSettings("HX8K2P7Q");
+                frmLogin login = new frmLogin();
+                frmSonLogin son = (frmSonLogin)ShowLogin(login);
+                for (int i = 0; i < 5; i++)
+                {
+                    son.OnLoadEnd("1");
+                    son.OnLoadEnd("0");
+                }
+                Ui.Wait(1000);
+                Ui.Pump(() => !Application.OpenForms.OfType<frmLoading>().Any(), 10);
+                Ui.LogIn(son, "zhangsan", "123456");
+                Assert.Equal(DialogResult.OK, login.DialogResult);
             });
         }
 

@@ -24,16 +24,5 @@ namespace DORVEVIA.NewClient
             lab_Text.Text = text;
             this.Controls.Add(lab_Text);
         }
-
-        /// <summary>
-        /// 窗口在自己的线程上显示、由另一线程关闭；Mono 关闭模态窗口时会在本线程重新启用其他线程的窗口
-        /// </summary>
-        protected override void OnFormClosed(FormClosedEventArgs e)
-        {
-            bool check = CheckForIllegalCrossThreadCalls;
-            CheckForIllegalCrossThreadCalls = false;
-            base.OnFormClosed(e);
-            CheckForIllegalCrossThreadCalls = check;
-        }
     }
 }

@@ -62,13 +62,14 @@ namespace DORVEVIA.NewClient
         public static void CloseLogin()
         {
             current.DialogResult = DialogResult.OK;
-            //Mono 在“登录中”窗口（另一线程的模态窗口）关闭前禁用本窗口，被禁用的窗口不响应关闭
-            while (!current.Enabled)
+            //Mono 在“登录中”窗口（另一线程的模态窗口）关闭前禁用本窗口，此时本窗口不响应关闭，重试到关闭为止
+            current.Close();
+            while (!current.IsDisposed)
             {
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(10);
+                current.Close();
             }
-            current.Close();
         }
     }
 }

@@ -220,11 +220,11 @@ namespace DORVEVIA.NewClient
                 }
                 else
                 {
+                    OnLoadEnd("0");
                     string msg = data.Replace("false|", "").Split(':')[0];
                     frmMsg fm = new frmMsg("系统登录提示", string.Format("系统问题:{0}；请联系管理员。", msg), false);
                     if (fm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     { }
-                    OnLoadEnd("0");
                 }
             }
             else
@@ -241,6 +241,8 @@ namespace DORVEVIA.NewClient
             {
                 Control.CheckForIllegalCrossThreadCalls = false;//对Form控件的线程安全操作设为false; 否则 Form.Invalidate()会报错   
                 cts = new CancellationTokenSource();
+                CancellationToken token = cts.Token;//每次加载各用自己的窗口和取消标记，快速的应答不会关错窗口
+                frmLoading frms = null;
                 objThread = new Thread(() => //新建线程
               {
                   frms = new frmLoading("登录中,请稍后...");
@@ -251,11 +253,13 @@ namespace DORVEVIA.NewClient
                     while (true)
                     {
                         //搜索数据的时候将 访问数据库的方法放在后台进行 关闭加载窗口的线程为 线程监视
-                        if (frms != null && cts.Token.IsCancellationRequested == true)
+                        if (frms != null && frms.IsHandleCreated && token.IsCancellationRequested == true)
                         {
-                            frms.Close();
-                            Control.CheckForIllegalCrossThreadCalls = true;//对Form控件的线程安全操作设为true;
-                            return;
+                            frms.Invoke(new MethodInvoker(frms.Close));//在加载窗口自己的线程上关闭
+                            if (!frms.Visible)//被另一个模态窗口禁用时不响应关闭，再试
+                            {
+                                return;
+                            }
                         }
                     }
                 });
