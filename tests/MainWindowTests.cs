@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
@@ -73,6 +74,8 @@ namespace DORVEVIA.Tests
             Ui.Run(() =>
             {
                 frmMain main = OpenMain();
+                Button closeButton = Ui.Get<Button>(main, "btn_Close");
+                Assert.InRange(main.RectangleToClient(closeButton.RectangleToScreen(closeButton.ClientRectangle)).Right, 0, Screen.PrimaryScreen.Bounds.Width);
                 Ui.Click(main, "lab_sel_1");
                 Assert.True(Ui.Get<Panel>(main, "pan_Stations").Visible);
                 Control station = Ui.Find(Ui.Get<Panel>(main, "pan_Stations"), "销售一部-置业顾问");
@@ -86,6 +89,10 @@ namespace DORVEVIA.Tests
                 Assert.Equal(20, Ui.Get<Panel>(main, "pan_Left").Width);
                 Ui.Click(main, "pib_righttree");
                 Assert.Equal(129, Ui.Get<Panel>(main, "pan_Left").Width);
+                Ui.Wait(300);
+                Panel close = Ui.Get<Panel>(main, "pan_Close");
+                Assert.Equal(25, close.Height);
+                Assert.Equal(Ui.Get<Panel>(main, "pan_Left").Height - 25, Math.Min(main.chromeWebBrowser1.Bottom, close.Top) - main.chromeWebBrowser1.Top);
 
                 List<string> popups = new List<string>();
                 int tries = 0;

@@ -577,6 +577,7 @@ namespace DORVEVIA.NewClient
         /// <param name="e"></param>
         private void label1_Click(object sender, EventArgs e)
         {
+            pan_Close.Dock = DockStyle.Bottom;
             pan_Left.Width = 129;
             pan_Open.Width = 129;
             btn_lefttree.Visible = true;
@@ -585,7 +586,6 @@ namespace DORVEVIA.NewClient
             pan_Close.Width = 129;
             pan_Web.Dock = DockStyle.None;
             pan_Web.Width = Screen.PrimaryScreen.WorkingArea.Width - 129;
-            pan_Close.Dock = DockStyle.Bottom;
             btn_lefttree.Location = new System.Drawing.Point(0, 0);
             pan_logo.BackColor = Color.FromArgb(104, 165, 211);
             this.pan_ico.BackgroundImage = global::DORVEVIA.NewClient.Properties.Resources.logo1;
