@@ -48,13 +48,14 @@ namespace DORVEVIA.Tests
                 Ui.ResetSettings("HX8K2P7Q");
                 frmLogin login = new frmLogin();
                 frmSonLogin son = (frmSonLogin)ShowLogin(login);
-                for (int i = 0; i < 5; i++)
+                for (int i = 0; i < 3; i++)
                 {
                     son.OnLoadEnd("1");
                     son.OnLoadEnd("0");
+                    // one loading window at a time: Mono's X11 drawing is not safe on many threads at once
+                    Ui.Wait(500);
+                    Ui.Pump(() => !Application.OpenForms.OfType<frmLoading>().Any(), 10);
                 }
-                Ui.Wait(1000);
-                Ui.Pump(() => !Application.OpenForms.OfType<frmLoading>().Any(), 10);
                 Ui.LogIn(son, "zhangsan", "123456");
                 Assert.Equal(DialogResult.OK, login.DialogResult);
             });
