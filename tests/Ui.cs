@@ -27,6 +27,10 @@ namespace DORVEVIA.Tests
         public static readonly string Dir = Application.StartupPath;
         public static readonly string UserInfo = Path.Combine(Dir, "UserInfo.xml");
         private static string serverUrl;
+        private static readonly StringWriter serverLog = new StringWriter();
+
+        /// <summary>The requests (method, path and query) the stand-in has logged since this test began.</summary>
+        public static string ServerLog => serverLog.ToString();
 
         /// <summary>The stand-in server, started once in this process on a free port.</summary>
         public static string ServerUrl
@@ -35,20 +39,45 @@ namespace DORVEVIA.Tests
             {
                 if (serverUrl == null)
                 {
-                    // AppUpdater leaves a response open at each check; one process here checks many times.
-                    ServicePointManager.DefaultConnectionLimit = 100;
-                    // The server logs each request; nothing reads the test host's output to the end.
-                    Console.SetOut(TextWriter.Null);
-                    TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-                    probe.Start();
-                    int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-                    probe.Stop();
+                    // The server logs each request; the tests read it here, nothing reads the test host's output to the end.
+                    Console.SetOut(TextWriter.Synchronized(serverLog));
+                    int port = FreePort();
                     new Thread(() => ErpServer.Program.Main(new[] { port.ToString() })) { IsBackground = true }.Start();
                     serverUrl = "http://127.0.0.1:" + port;
                     Pump(() => NewClient.Common.PostUrl(serverUrl + "/WebBrowser/AreaTree").StartsWith("["), 10);
                 }
                 return serverUrl;
             }
+        }
+
+        /// <summary>Another server, on a free port, that answers every request with the text, sent in chunks without a length.</summary>
+        public static string Chunked(string text)
+        {
+            HttpListener listener = new HttpListener();
+            int port = FreePort();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Start();
+            new Thread(() =>
+            {
+                while (true)
+                {
+                    HttpListenerResponse response = listener.GetContext().Response;
+                    response.SendChunked = true;
+                    byte[] bytes = System.Text.Encoding.UTF8.GetBytes(text);
+                    response.OutputStream.Write(bytes, 0, bytes.Length);
+                    response.Close();
+                }
+            }) { IsBackground = true }.Start();
+            return "http://127.0.0.1:" + port + "/";
+        }
+
+        private static int FreePort()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
         }
 
         /// <summary>A fresh UserInfo.xml pointing at the stand-in, bound to the code when one is given.</summary>
@@ -90,6 +119,7 @@ namespace DORVEVIA.Tests
             uiThread.BeginInvoke(new MethodInvoker(() =>
             {
                 Messages.Clear();
+                serverLog.GetStringBuilder().Clear();
                 Answer = DialogResult.OK;
                 Dialog = null;
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -163,9 +193,9 @@ namespace DORVEVIA.Tests
             Raise(Get<Control>(target, control), handler);
         }
 
-        public static void Raise(Control control, string handler = "OnClick")
+        public static void Raise(Control control, string handler = "OnClick", EventArgs args = null)
         {
-            typeof(Control).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+            typeof(Control).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { args ?? EventArgs.Empty });
         }
 
         /// <summary>The control below root whose text is the given one.</summary>

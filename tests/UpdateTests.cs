@@ -42,6 +42,7 @@ namespace DORVEVIA.Tests
                 setup.Show();
                 Ui.Pump(() => Ui.Get<Button>(setup, "btn_Close").Visible);
                 Assert.StartsWith("1.0.0.1", File.ReadAllText(Path.Combine(Ui.Dir, "UpdateNotes.txt")));
+                Assert.StartsWith("1.0.0.1", File.ReadAllText(Path.Combine(Ui.Dir, "locales", "zh-CN.txt")));
                 Assert.False(File.Exists(Path.Combine(Ui.Dir, "OldNotes.txt")));
                 Assert.False(Directory.Exists(Path.Combine(Ui.Dir, "Temp")));
                 XmlFiles installed = new XmlFiles(ServersXml);
@@ -56,7 +57,7 @@ namespace DORVEVIA.Tests
         public void ClientChecksForANewerVersion()
         {
             Install("1.0.0.0", Ui.ServerUrl + "/update/");
-            Assert.Equal(1, new NewClient.AppUpdater().GetUpdateCount());
+            Assert.Equal(2, new NewClient.AppUpdater().GetUpdateCount());
             Install("1.0.0.1", Ui.ServerUrl + "/update/");
             Assert.Equal(0, new NewClient.AppUpdater().GetUpdateCount());
             Install("1.0.0.0", "http://127.0.0.1:9/update/");
@@ -75,6 +76,49 @@ namespace DORVEVIA.Tests
                 Assert.False(File.Exists(Path.Combine(Ui.Dir, "..", "Outside.txt")));
                 Assert.Empty(Ui.Messages);
             });
+        }
+
+        [Fact]
+        public void AFileSentWithoutALengthIsDownloaded()
+        {
+            Install("1.0.0.0", Ui.ServerUrl + "/update/");
+            DORVEVIA.SetUp.AppUpdater app = new DORVEVIA.SetUp.AppUpdater();
+            app.UpdateUrl = Ui.Chunked("1.0.0.1 分块传输");
+            app.DownloadFile(new UpdateFileInfo { Name = "Chunked.txt" });
+            Assert.Equal("1.0.0.1 分块传输", File.ReadAllText(Path.Combine(Ui.Dir, "Temp", "Chunked.txt")));
+        }
+
+        [Fact]
+        public void AFailedCopyIsNotReportedAsDone()
+        {
+            string blocked = Path.Combine(Ui.Dir, "locales");
+            if (Directory.Exists(blocked))
+            {
+                Directory.Delete(blocked, true);
+            }
+            File.WriteAllText(blocked, "a file where the update needs a folder");
+            try
+            {
+                Ui.Run(() =>
+                {
+                    Install("1.0.0.0", Ui.ServerUrl + "/update/");
+                    Ui.Dialog = f =>
+                    {
+                        Ui.Messages.Add(f.Text);
+                        f.DialogResult = DialogResult.OK;
+                    };
+                    DORVEVIA.SetUp.SetUp setup = new DORVEVIA.SetUp.SetUp();
+                    setup.Show();
+                    Ui.Pump(() => Ui.Messages.Count > 0 && !Ui.Get<System.ComponentModel.BackgroundWorker>(setup, "worker").IsBusy);
+                    Ui.Wait(300);
+                    Assert.False(Ui.Get<Button>(setup, "btn_Close").Visible);
+                    Assert.NotEqual("升级完成.", Ui.Get<Label>(setup, "lab_Count").Text);
+                });
+            }
+            finally
+            {
+                File.Delete(blocked);
+            }
         }
 
         [Fact]

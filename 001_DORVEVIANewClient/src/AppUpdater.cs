@@ -47,7 +47,7 @@ namespace DORVEVIA.NewClient
                 CloseHandle(handle);
                 handle = IntPtr.Zero;
             }
-            else
+            if (disposing && !this.disposed)
             {
                 this.component.Dispose();
             }
@@ -114,14 +114,14 @@ namespace DORVEVIA.NewClient
         {
 
             List<UpdateFileInfo> newFiles = new List<UpdateFileInfo>();
-            string newVer = newXml.SelectSingleNode("/Servers/Updater/File").Attributes["Ver"].Value.Trim();
+            string newVer = newsXml.SelectSingleNode("/Servers/Updater/File").Attributes["Ver"].Value.Trim();
             
-            if (oldXml != null)
+            if (oldsXml != null)
             {
-                string oldVer = oldXml.SelectSingleNode("/Servers/Updater/File").Attributes["Ver"].Value.Trim();
+                string oldVer = oldsXml.SelectSingleNode("/Servers/Updater/File").Attributes["Ver"].Value.Trim();
                 if (newVer != oldVer)
                 {
-                    XmlNodeList nodes = newXml.SelectNodes("/Servers/Files/File[@Ver=\"" + newVer + "\"]");
+                    XmlNodeList nodes = newsXml.SelectNodes("/Servers/Files/File[@Ver=\"" + newVer + "\"]");
                 
                     foreach (XmlNode node in nodes)
                     {
@@ -168,7 +168,10 @@ namespace DORVEVIA.NewClient
         public void DeleteTemp()
         {
             string tempPath = oldPath + "Temp";
-            Directory.Delete(tempPath, true);
+            if (Directory.Exists(tempPath))
+            {
+                Directory.Delete(tempPath, true);
+            }
             if (Directory.Exists(tempPath))
             {
                 string[] files = Directory.GetFiles(tempPath);
@@ -231,6 +234,11 @@ namespace DORVEVIA.NewClient
                     WebResponse webRes = webReqGet.GetResponse();
                     receivedLength = webRes.ContentLength;
                     Stream stream = webRes.GetResponseStream();
+                    if (receivedLength < 0)//未给出文件长度时先读完整个响应
+                    {
+                        stream = ReadToEnd(stream);
+                        receivedLength = stream.Length;
+                    }
                     StreamReader sr = new StreamReader(stream);
                     byte[] readBytes = new byte[receivedLength];//总字节数
                     int infiltratesLength = readBytes.Length;//接收字节数
@@ -257,7 +265,7 @@ namespace DORVEVIA.NewClient
                             ev.FileName = name;
                             if (((TimeSpan)(end - start)).TotalSeconds != 0)
                             {
-                                ev.Speed = receivedLength / ((float)(end - start).TotalSeconds) / 1024;
+                                ev.Speed = size / ((float)(end - start).TotalSeconds) / 1024;
                             }
                             DownloadProcess(this, ev);
                             
@@ -265,7 +273,7 @@ namespace DORVEVIA.NewClient
                     }
                     i++;
                     CreateDirtory(dest);
-                    using (FileStream fs = new FileStream(dest, FileMode.OpenOrCreate, FileAccess.Write))//下载更新文件
+                    using (FileStream fs = new FileStream(dest, FileMode.Create, FileAccess.Write))//下载更新文件
                     {
                         fs.Write(readBytes, 0, readBytes.Length);
                         fs.Close();
@@ -301,6 +309,11 @@ namespace DORVEVIA.NewClient
                 WebResponse webRes = webReqGet.GetResponse();
                 receivedLength = webRes.ContentLength;
                 Stream stream = webRes.GetResponseStream();
+                if (receivedLength < 0)//未给出文件长度时先读完整个响应
+                {
+                    stream = ReadToEnd(stream);
+                    receivedLength = stream.Length;
+                }
                 StreamReader sr = new StreamReader(stream);
                 byte[] readBytes = new byte[receivedLength];//总字节数
                 int infiltratesLength = readBytes.Length;//接收字节数
@@ -327,14 +340,14 @@ namespace DORVEVIA.NewClient
                         ev.FileName = name;
                         if (((TimeSpan)(end - start)).TotalSeconds != 0)
                         {
-                            ev.Speed = receivedLength / ((float)(end - start).TotalSeconds) / 1024;
+                            ev.Speed = size / ((float)(end - start).TotalSeconds) / 1024;
                         }
                         DownloadProcess(this, ev);
                           
                     }
                 }
                 CreateDirtory(dest);
-                using (FileStream fs = new FileStream(dest, FileMode.OpenOrCreate, FileAccess.Write))//下载更新文件
+                using (FileStream fs = new FileStream(dest, FileMode.Create, FileAccess.Write))//下载更新文件
                 {
                     fs.Write(readBytes, 0, readBytes.Length);
                     fs.Close();
@@ -383,6 +396,7 @@ namespace DORVEVIA.NewClient
                                         p.Threads[i].Dispose();
                                     }
                                     p.Kill();
+                                    p.WaitForExit();
                                 }
                             }
                         }
@@ -460,7 +474,7 @@ namespace DORVEVIA.NewClient
             string[] files = Directory.GetFiles(sourcePath);
             for (int i = 0; i < files.Length; i++)
             {
-                string[] temp = files[i].Split('\\');
+                string[] temp = files[i].Split('\\', Path.DirectorySeparatorChar);
                 string fileName = objPath + temp[temp.Length - 1];
                 RemoveFileReadonlyAttribute(fileName);
                 File.Copy(files[i], fileName, true);
@@ -474,8 +488,8 @@ namespace DORVEVIA.NewClient
             string[] floders = Directory.GetDirectories(sourcePath);
             for (int i = 0; i < floders.Length; i++)
             {
-                string[] temp = floders[i].Split('\\');
-                CopyFile(floders[i], objPath + temp[temp.Length - 1]);
+                string[] temp = floders[i].Split('\\', Path.DirectorySeparatorChar);
+                CopyFile(floders[i], objPath + temp[temp.Length - 1] + "\\");
             }
         }
         /// <summary>
@@ -491,8 +505,8 @@ namespace DORVEVIA.NewClient
             try
             {
                 WebRequest webReqGet = WebRequest.Create(xmlUrl);
-                WebResponse webRes = webReqGet.GetResponse();
-                if (webRes.ContentLength > 0)
+                using (WebResponse webRes = webReqGet.GetResponse())
+                if (webRes.ContentLength != 0)
                 {
                     WebClient wc = new WebClient();
                     wc.DownloadFile(xmlUrl, newPath + "\\" + xmlName);
@@ -500,7 +514,17 @@ namespace DORVEVIA.NewClient
             }
             catch
             {
+                throw;//由调用处报告连接失败，不读取旧的列表文件
             }
+        }
+
+        private static Stream ReadToEnd(Stream stream)
+        {
+            MemoryStream ms = new MemoryStream();
+            stream.CopyTo(ms);
+            stream.Close();
+            ms.Position = 0;
+            return ms;
         }
 
         private static bool IsUnderFolder(string folder, string path)

@@ -58,7 +58,7 @@ namespace DORVEVIA.SetUp
                 CloseHandle(handle);         
                 handle = IntPtr.Zero;       
             }      
-            else
+            if (disposing && !this.disposed)
             {         
                 component.Dispose();      
             }      
@@ -130,15 +130,15 @@ namespace DORVEVIA.SetUp
         public List<UpdateFileInfo> CheckForUpdate(XmlFiles newsXml, XmlFiles oldsXml)
         {
             List<UpdateFileInfo> files = new List<UpdateFileInfo>();
-            string ver2 = this.newXml.SelectSingleNode("/Servers/Updater/File").Attributes["Ver"].Value.Trim();
-            if (oldXml != null)
+            string ver2 = newsXml.SelectSingleNode("/Servers/Updater/File").Attributes["Ver"].Value.Trim();
+            if (oldsXml != null)
             {
                 
-                string ver1 = oldXml.SelectSingleNode("/Servers/Updater/File").Attributes["Ver"].Value.Trim();
+                string ver1 = oldsXml.SelectSingleNode("/Servers/Updater/File").Attributes["Ver"].Value.Trim();
                 if (ver2 != ver1)
                 {
                     //获取需要更新的文件
-                    XmlNodeList nodes = this.newXml.SelectNodes("/Servers/Files/File[@Ver=\"" + ver2 +"\"]");
+                    XmlNodeList nodes = newsXml.SelectNodes("/Servers/Files/File[@Ver=\"" + ver2 +"\"]");
                     foreach (XmlNode node in nodes)
                     {
                         string name = node.Attributes["Name"].Value;
@@ -287,6 +287,11 @@ namespace DORVEVIA.SetUp
                     fileSize = response.ContentLength;
 
                     Stream stream = response.GetResponseStream();
+                    if (fileSize < 0)//未给出文件长度时先读完整个响应
+                    {
+                        stream = ReadToEnd(stream);
+                        fileSize = stream.Length;
+                    }
                     StreamReader streamReader = new StreamReader(stream);
 
                     byte[] buffer = new byte[fileSize];
@@ -317,7 +322,7 @@ namespace DORVEVIA.SetUp
                             args.FileName = fileName;
                             if ((end - start).TotalSeconds != 0)
                             {
-                                args.Speed =  fileSize / (float)((end - start).TotalSeconds) / 1024.0f;
+                                args.Speed =  chunkSize / (float)((end - start).TotalSeconds) / 1024.0f;
                             }
                             
                             this.DownloadProcess(this, args);
@@ -330,7 +335,7 @@ namespace DORVEVIA.SetUp
                     CreateDirtory(progremFile);
 
                     
-                    using (FileStream sr = new FileStream(progremFile, FileMode.OpenOrCreate, FileAccess.Write))
+                    using (FileStream sr = new FileStream(progremFile, FileMode.Create, FileAccess.Write))
                     {
                         sr.Write(buffer, 0, buffer.Length);
                         sr.Close();
@@ -372,6 +377,11 @@ namespace DORVEVIA.SetUp
                     fileSize = response.ContentLength;
 
                     Stream stream = response.GetResponseStream();
+                    if (fileSize < 0)//未给出文件长度时先读完整个响应
+                    {
+                        stream = ReadToEnd(stream);
+                        fileSize = stream.Length;
+                    }
                     StreamReader streamReader = new StreamReader(stream);
 
                     byte[] buffer = new byte[fileSize];
@@ -401,7 +411,7 @@ namespace DORVEVIA.SetUp
                             args.FileName = fileName;
                             if ((end - start).TotalSeconds != 0)
                             {
-                                args.Speed = fileSize / (float)((end - start).TotalSeconds) / 1024.0f;
+                                args.Speed = chunkSize / (float)((end - start).TotalSeconds) / 1024.0f;
                             }
                             this.DownloadProcess(this, args);
                         }
@@ -412,7 +422,7 @@ namespace DORVEVIA.SetUp
 
                     CreateDirtory(progremFile);
                     //创建文件
-                    using (FileStream sr = new FileStream(progremFile, FileMode.OpenOrCreate, FileAccess.Write))
+                    using (FileStream sr = new FileStream(progremFile, FileMode.Create, FileAccess.Write))
                     {
                         sr.Write(buffer, 0, buffer.Length);
                         sr.Close();
@@ -462,6 +472,7 @@ namespace DORVEVIA.SetUp
                                          p.Threads[i].Dispose();
                                      }
                                      p.Kill();
+                                     p.WaitForExit();
                                  }
                              }
                          }
@@ -550,7 +561,7 @@ namespace DORVEVIA.SetUp
             string[]  files = Directory.GetFiles(sourcePath);
             for (int i = 0; i < files.Length; i++)
             {
-                string[] strFile = files[i].Split('\\');
+                string[] strFile = files[i].Split('\\', Path.DirectorySeparatorChar);
                 string trueFile = objPath + strFile[strFile.Length - 1];
                 RemoveFileReadonlyAttribute(trueFile);
                 File.Copy(files[i], trueFile, true);
@@ -564,8 +575,8 @@ namespace DORVEVIA.SetUp
             for (int i = 0; i < directorys.Length; i++)
             {
                 
-                string[] strDir = directorys[i].Split('\\');
-                CopyFile(directorys[i], objPath + strDir[strDir.Length - 1]);
+                string[] strDir = directorys[i].Split('\\', Path.DirectorySeparatorChar);
+                CopyFile(directorys[i], objPath + strDir[strDir.Length - 1] + "\\");
             }
         }
 
@@ -582,7 +593,7 @@ namespace DORVEVIA.SetUp
                     string describe = node.Attributes["Describe"].Value;
 
                     string desktopPath = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
-                    string lnkFileName = desktopPath + "\\聚房通ERP.lnk";
+                    string lnkFileName = desktopPath + "\\" + link;
                     if (System.IO.File.Exists(lnkFileName))
                     {
                         System.IO.File.Delete(lnkFileName);
@@ -591,7 +602,7 @@ namespace DORVEVIA.SetUp
                     lnk.Path = oldPath + file;
                     lnk.Arguments = "";
                     lnk.WorkingDirectory = oldPath;
-                    lnk.Description = "描述";
+                    lnk.Description = describe;
                     lnk.Save(lnkFileName);
                 }
             }
@@ -605,8 +616,8 @@ namespace DORVEVIA.SetUp
             try
             {
                 WebRequest request = WebRequest.Create(xmlUrl);
-                WebResponse response = request.GetResponse();
-                if (response.ContentLength>0)
+                using (WebResponse response = request.GetResponse())
+                if (response.ContentLength != 0)
                 {
                     WebClient client = new WebClient();
                     client.DownloadFile(xmlUrl, newPath + "\\" + xmlName);
@@ -614,7 +625,17 @@ namespace DORVEVIA.SetUp
             }
             catch
             {
+                throw;//由调用处报告连接失败，不读取旧的配置文件
             }
+        }
+
+        private static Stream ReadToEnd(Stream stream)
+        {
+            MemoryStream ms = new MemoryStream();
+            stream.CopyTo(ms);
+            stream.Close();
+            ms.Position = 0;
+            return ms;
         }
 
         private static bool IsInsideFolder(string baseFolder, string path)

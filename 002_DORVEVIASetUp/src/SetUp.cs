@@ -149,6 +149,7 @@ namespace DORVEVIA.SetUp
             }
             catch (Exception ex)
             {
+                isSucceed = false;
                 MessageBox.Show(ex.Message.ToString());
             }
         }
