@@ -31,6 +31,7 @@ namespace DORVEVIA.Tests
                 Assert.Equal(DialogResult.None, login.DialogResult);
                 Ui.LogIn(son, "zhangsan", "123456");
                 Assert.Equal(DialogResult.OK, login.DialogResult);
+                Assert.DoesNotContain("123456", Ui.ServerLog);
                 Assert.True(login.IsDisposed);
                 Assert.Equal("zhangsan", new XmlFiles(Ui.UserInfo).GetNodeValue("//UserName"));
                 frmMain main = new frmMain(frmLogin.CompanyID, frmLogin.UserName, frmLogin.PassWord, frmLogin.data, frmLogin.ServerUrl, frmLogin.TimeOut);
@@ -87,6 +88,9 @@ namespace DORVEVIA.Tests
                 Ui.Type(forget, "txt_forget_phone", "13900000000");
                 Ui.Click(forget, "lbl_forget_phone_getcode");
                 Ui.Type(forget, "txt_forget_phone", "13800000002");
+                Ui.Get<ConfigModel>(forget, "configs").SendUrl = Ui.Chunked("<html>错误</html>");
+                Ui.Click(forget, "lbl_forget_phone_getcode");
+                Ui.Get<ConfigModel>(forget, "configs").SendUrl = Ui.ServerUrl;
                 Ui.Click(forget, "lbl_forget_phone_getcode");
                 string code = Ui.LastSmsCode();
                 Ui.Type(forget, "txt_forget_code", code == "000000" ? "111111" : "000000");
@@ -97,9 +101,13 @@ namespace DORVEVIA.Tests
                 Ui.Type(forget, "txt_forget_conpwd", "newpass2");
                 Ui.Click(forget, "xbt_forget_submit");
                 Ui.Type(forget, "txt_forget_conpwd", "newpass1");
+                Ui.Type(forget, "txt_forget_phone", "13800000001");
                 Ui.Click(forget, "xbt_forget_submit");
-                Assert.Equal(new[] { "请输入正确的手机号", "当前手机号在系统不存在，请重新输入手机号", "验证码不正确或失效，请重新输入",
-                    "请输入密码", "密码和确认密码不相同，请重新输入", "密码修改成功，请返回登陆" }, Ui.Messages);
+                Ui.Type(forget, "txt_forget_phone", "13800000002");
+                Ui.Click(forget, "xbt_forget_submit");
+                Assert.Equal(new[] { "请输入正确的手机号", "当前手机号在系统不存在，请重新输入手机号", "系统问题:远程通讯失败；请检查网络连接是否正常。",
+                    "验证码不正确或失效，请重新输入", "请输入密码", "密码和确认密码不相同，请重新输入", "验证码不正确或失效，请重新输入", "密码修改成功，请返回登陆" }, Ui.Messages);
+                Assert.DoesNotContain("newpass1", Ui.ServerLog);
                 Ui.LogIn(Ui.Screen(login), "13800000002", "newpass1");
                 Assert.Equal(DialogResult.OK, login.DialogResult);
             });

@@ -80,7 +80,7 @@ namespace DORVEVIA.Tests
                 Assert.True(Ui.Get<Panel>(main, "pan_Stations").Visible);
                 Control station = Ui.Find(Ui.Get<Panel>(main, "pan_Stations"), "销售一部-置业顾问");
                 Ui.Raise(station);
-                Assert.Equal("zhangsan·", Ui.Get<Label>(main, "lbl_title_nikename").Text);
+                Assert.Equal("zhangsan·置", Ui.Get<Label>(main, "lbl_title_nikename").Text);
                 Assert.Equal(station.Tag.ToString().Split('|')[1], main.StationID);
                 Assert.Contains("StationID=" + main.StationID, main.chromeWebBrowser1.Url);
                 Assert.Equal("菜单", main.chromeWebBrowser1.Title);
@@ -116,7 +116,8 @@ namespace DORVEVIA.Tests
                 Assert.Equal(new[] { "密码错误，请重新输入" }, Ui.Messages);
                 Ui.Click(main, "picBoxHuXin");
                 Ui.Click(main, "lab_sel_3");
-                Assert.Equal(new[] { "frmIEBrowers:户型图设计", "frmBrowser:TELNELIO" }, popups);
+                main.ShowPlayWindows("播放|/MyTask/Index|800");
+                Assert.Equal(new[] { "frmIEBrowers:户型图设计", "frmBrowser:TELNELIO", "frmBrowser:TELNELIO" }, popups);
 
                 Ui.Answer = DialogResult.Cancel;
                 Ui.Click(main, "btn_Close");

@@ -71,7 +71,7 @@ namespace DORVEVIA.NewClient
                     MessageBox.Show(error + ex.Message);
                 }
                 //封装请求地址
-                string param = "CompanyCode=" + txt_comcode.Text.Trim() + "&LocalIP=" + ip + "&Mac=" + mac + "&HDSN=" + hdsn + "&HostName=" + hostName;
+                string param = "CompanyCode=" + Uri.EscapeDataString(txt_comcode.Text.Trim()) + "&LocalIP=" + ip + "&Mac=" + mac + "&HDSN=" + hdsn + "&HostName=" + hostName;
                 //开启一个绑定请求线程
                 System.Threading.Thread thread = new System.Threading.Thread(() =>
                 {
@@ -117,7 +117,7 @@ namespace DORVEVIA.NewClient
         //定时检查绑定企业码状态
         private void timer_bind_code_Tick(object sender, EventArgs e)
         {
-            string strJson = Common.PostUrl(configs.SendUrl + "/WebBrowser/GetStep?text=" + txt_comcode.Text.Trim() + "&type=1");
+            string strJson = Common.PostUrl(configs.SendUrl + "/WebBrowser/GetStep?text=" + Uri.EscapeDataString(txt_comcode.Text.Trim()) + "&type=1");
             int step = 0;
             // A reply that is not a number leaves step at 0, which matches no branch, so polling
             // continues.

@@ -14,6 +14,10 @@ namespace DORVEVIA.NewClient
         /// </summary>
         private string Forget_Code = "";
         /// <summary>
+        /// 验证码发送到的手机号
+        /// </summary>
+        private string Forget_Phone = "";
+        /// <summary>
         /// 设置验证码显示时间
         /// </summary>
         private int forget_time = 60;
@@ -58,7 +62,7 @@ namespace DORVEVIA.NewClient
             if (!string.IsNullOrEmpty(this.txt_forget_phone.Text) && Regex.IsMatch(this.txt_forget_phone.Text, pattern))
             {
                 string IsVid = Common.PostUrl(configs.SendUrl + "/WebBrowser/ForgetPassWordVidPhone?Phone=" + Uri.EscapeDataString(this.txt_forget_phone.Text) + "&CompanyId=" + CompanyID);
-                if (IsVid.Contains("无法解析") || IsVid.Contains("远程服务器返回错误") || IsVid.Contains("无法连接到远程服务器"))
+                if (IsVid.Contains("无法解析") || IsVid.Contains("远程服务器返回错误") || IsVid.Contains("无法连接到远程服务器") || !bool.TryParse(IsVid, out _))
                 {
                     frmMsg frmmsg = new frmMsg("系统提示", string.Format("系统问题:{0}；请检查网络连接是否正常。", "远程通讯失败"), false);
                     frmmsg.ShowDialog();
@@ -71,6 +75,7 @@ namespace DORVEVIA.NewClient
                     SetControlEnabled(lbl_forget_phone_getcode, false);
                     this.lbl_forget_phone_getcode.ForeColor = System.Drawing.Color.FromName("HotTrack");
                     Forget_Code = Common.StrRandom(6, false, 1);
+                    Forget_Phone = this.txt_forget_phone.Text;
                     SendSMSByAliyun.sendSms(this.txt_forget_phone.Text, "{\"code\":\"" + Forget_Code + "\"}", "weltevio", "SMS_166655775");
                     //开始倒计时
                     this.timer_forget_code.Interval = 1000;
@@ -113,7 +118,7 @@ namespace DORVEVIA.NewClient
                 frmmsg.ShowDialog();
                 return;
             }
-            if (this.txt_forget_code.Text.Trim().ToLower() != Forget_Code.ToLower())
+            if (this.txt_forget_code.Text.Trim().ToLower() != Forget_Code.ToLower() || this.txt_forget_phone.Text != Forget_Phone)
             {
                 frmMsg frmmsg = new frmMsg("系统登录提示", "验证码不正确或失效，请重新输入", false);
                 frmmsg.ShowDialog();
@@ -137,7 +142,7 @@ namespace DORVEVIA.NewClient
                 frmmsg.ShowDialog();
                 return;
             }
-            reseult = Common.PostUrl(configs.SendUrl + "/WebBrowser/ForgetPassWord?Phone=" + Uri.EscapeDataString(this.txt_forget_phone.Text) + "&Pwd=" + Uri.EscapeDataString(this.txt_forget_pwd.Text) + "&CompanyId=" + CompanyID);
+            reseult = Common.PostUrl(configs.SendUrl + "/WebBrowser/ForgetPassWord", "Phone=" + Uri.EscapeDataString(this.txt_forget_phone.Text) + "&Pwd=" + Uri.EscapeDataString(this.txt_forget_pwd.Text) + "&CompanyId=" + CompanyID);
             if (reseult.Contains("无法解析") || reseult.Contains("远程服务器返回错误") || reseult.Contains("无法连接到远程服务器"))
             {
                 frmMsg frmmsg = new frmMsg("系统提示", string.Format("系统问题:{0}；请检查网络连接是否正常。", "远程通讯失败"), false);

@@ -53,7 +53,7 @@ namespace DORVEVIA.NewClient
                 new frmMsg("系统提示", "请输入密码", false).ShowDialog();
                 return;
             }
-            string data = Common.PostUrl(ServerUrl + "/WebBrowser/GetLoginPostCrust?CompanyID=" + main.CompanyID + "&UserName=" + Uri.EscapeDataString(main.UserName) + "&password=" + Uri.EscapeDataString(txt_pwd.Text) + "&StationID=");
+            string data = Common.PostUrl(ServerUrl + "/WebBrowser/GetLoginPostCrust", "CompanyID=" + main.CompanyID + "&UserName=" + Uri.EscapeDataString(main.UserName) + "&password=" + Uri.EscapeDataString(txt_pwd.Text) + "&StationID=");
             if (data.Contains("无法解析") || data.Contains("远程服务器返回错误") || data.Contains("无法连接到远程服务器"))
             {
                 new frmMsg("系统提示", string.Format("系统问题:{0}；请检查网络连接是否正常。", "远程通讯失败"), false).ShowDialog();

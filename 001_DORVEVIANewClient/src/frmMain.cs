@@ -272,7 +272,7 @@ namespace DORVEVIA.NewClient
             StationID = ids[1];
             var deparmentId = ids[0];
             string name = ids[2] + "·" + ids[3];
-            lbl_title_nikename.Text = name.Length > 10 ? name.Substring(0, 9) : name;
+            lbl_title_nikename.Text = name.Length > 10 ? name.Substring(0, 10) : name;
 
 
             this.pan_Stations.Visible = false;
@@ -801,7 +801,7 @@ namespace DORVEVIA.NewClient
                 {
                     w = 1050;
                 }
-                int.TryParse(arr[3], out h);
+                int.TryParse(arr.Length > 3 ? arr[3] : "", out h);
                 if (h == 0)
                 {
                     h = 680;
@@ -1057,7 +1057,7 @@ namespace DORVEVIA.NewClient
                     int type = int.Parse(arr[0]);
                     string name = arr[1];
                     string url = ServerUrl + arr[2];
-                    string color = arr[3];
+                    string color = arr[4];
 
                     var m_pan = this.panel1;
 

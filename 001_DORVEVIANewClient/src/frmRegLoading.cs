@@ -49,7 +49,7 @@ namespace DORVEVIA.NewClient
             // The reply is parsed as an integer; empty or non-numeric replies leave n at 0, so no
             // branch runs and the next tick in 2 s polls again. Values below 1 are ignored the
             // same way.
-            string html = Common.PostUrl(string.Format("{0}/WebBrowser/GetStep?text={1}&type={2}", configs.SendUrl, LoadText, LoadType));
+            string html = Common.PostUrl(string.Format("{0}/WebBrowser/GetStep?text={1}&type={2}", configs.SendUrl, Uri.EscapeDataString(LoadText), LoadType));
             int n = 0;
             int.TryParse(html, out n);
             // Each value n from 1 to 7 highlights steps 1 through n. Step 8 is highlighted only
@@ -138,19 +138,19 @@ namespace DORVEVIA.NewClient
                 // s.
                 Thread.Sleep(5 * 1000);
 
-                string Retstp = Common.PostUrl(string.Format("{0}/WebBrowser/RemoveStep?text={1}&type={2}", configs.SendUrl, LoadText, LoadType));
+                string Retstp = Common.PostUrl(string.Format("{0}/WebBrowser/RemoveStep?text={1}&type={2}", configs.SendUrl, Uri.EscapeDataString(LoadText), LoadType));
                 // A reply counts as failed when it is empty or contains one of these error texts.
                 // It is tried three times: now, after 10 s, and after the user closes the message.
                 // A third failure sends the user to the company code binding form.
                 if (Retstp.Contains("无法解析") || Retstp.Contains("远程服务器返回错误") || Retstp.Contains("无法连接到远程服务器") || Retstp == "")
                 {
                     Thread.Sleep(10 * 1000);
-                    Retstp = Common.PostUrl(string.Format("{0}/WebBrowser/RemoveStep?text={1}&type={2}", configs.SendUrl, LoadText, LoadType));
+                    Retstp = Common.PostUrl(string.Format("{0}/WebBrowser/RemoveStep?text={1}&type={2}", configs.SendUrl, Uri.EscapeDataString(LoadText), LoadType));
                     if (Retstp.Contains("无法解析") || Retstp.Contains("远程服务器返回错误") || Retstp.Contains("无法连接到远程服务器") || Retstp == "")
                     {
                         frmMsg frm = new frmMsg("系统提示", "企业创建成功，企业码返回失败，正在重新获取。", false);
                         frm.ShowDialog();
-                        Retstp = Common.PostUrl(string.Format("{0}/WebBrowser/RemoveStep?text={1}&type={2}", configs.SendUrl, LoadText, LoadType));
+                        Retstp = Common.PostUrl(string.Format("{0}/WebBrowser/RemoveStep?text={1}&type={2}", configs.SendUrl, Uri.EscapeDataString(LoadText), LoadType));
                         if (Retstp.Contains("无法解析") || Retstp.Contains("远程服务器返回错误") || Retstp.Contains("无法连接到远程服务器") || Retstp == "")
                         {
                             frm = new frmMsg("系统提示", "企业创建成功，企业码返回失败，请返回企业码绑定界面点击忘记企业码通过手机号获取企业码。", false);
@@ -186,7 +186,7 @@ namespace DORVEVIA.NewClient
                 // OK; otherwise the form stays put with polling stopped.
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    string spt = Common.PostUrl(string.Format("{0}/WebBrowser/RemoveStep?text={1}&type={2}", configs.SendUrl, LoadText, LoadType));
+                    string spt = Common.PostUrl(string.Format("{0}/WebBrowser/RemoveStep?text={1}&type={2}", configs.SendUrl, Uri.EscapeDataString(LoadText), LoadType));
                     frmLogin.ChangeFormName = "DORVEVIA.NewClient.frmRegistration";
                     frmLogin.ChangeSonForm();
                 }
@@ -198,7 +198,7 @@ namespace DORVEVIA.NewClient
                 frmMsg frm = new frmMsg("系统提示", "企业创建失败，请联系系统客服", false);
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    string spt = Common.PostUrl(string.Format("{0}/WebBrowser/RemoveStep?text={1}&type={2}", configs.SendUrl, LoadText, LoadType));
+                    string spt = Common.PostUrl(string.Format("{0}/WebBrowser/RemoveStep?text={1}&type={2}", configs.SendUrl, Uri.EscapeDataString(LoadText), LoadType));
                     frmLogin.ChangeFormName = "DORVEVIA.NewClient.frmBindCompanyCode";
                     frmLogin.ChangeSonForm();
                 }

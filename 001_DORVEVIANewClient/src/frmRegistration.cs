@@ -51,6 +51,7 @@ namespace DORVEVIA.NewClient
         private ConfigModel configs = new ConfigModel(false);
         private bool IsClickTxt = false;
         private string Reg_Code = "";
+        private string Reg_Phone = "";
         private int reg_time = 60;
         private int timeExpired = 300;
 
@@ -85,7 +86,7 @@ namespace DORVEVIA.NewClient
                 frmMsg msg = new frmMsg("系统登录提示", "请输入验证码", false);
                 msg.ShowDialog();
             }
-            else if (txt_reg_code.Text.Trim().ToLower() != Reg_Code.ToLower())
+            else if (txt_reg_code.Text.Trim().ToLower() != Reg_Code.ToLower() || txt_reg_phone.Text != Reg_Phone)
             {
                 frmMsg msg = new frmMsg("系统登录提示", "验证码不正确或失效，请重新输入", false);
                 msg.ShowDialog();
@@ -159,7 +160,7 @@ namespace DORVEVIA.NewClient
 
                 Thread thread = new Thread(() =>
                 {
-                    Common.PostUrl(configs.SendUrl + "/WebBrowser/AddMac?" + param);
+                    Common.PostUrl(configs.SendUrl + "/WebBrowser/AddMac", param);
                 });
                 thread.Start();
 
@@ -187,7 +188,7 @@ namespace DORVEVIA.NewClient
             else if (!string.IsNullOrEmpty(txt_reg_phone.Text) && Regex.IsMatch(txt_reg_phone.Text, pattern))
             {
                 string result = Common.PostUrl(configs.SendUrl + "/WebBrowser/IsPhone?Phone=" + txt_reg_phone.Text + "&Company=" + HttpUtility.UrlEncode(txt_reg_company.Text));
-                if (result.Contains("无法解析") || result.Contains("远程服务器返回错误") || result.Contains("无法连接到远程服务器"))
+                if (result.Contains("无法解析") || result.Contains("远程服务器返回错误") || result.Contains("无法连接到远程服务器") || !int.TryParse(result, out _))
                 {
                     frmMsg msg = new frmMsg("系统提示", string.Format("系统问题:{0}；请检查网络连接是否正常。", "远程通讯失败"), false);
                     msg.ShowDialog();
@@ -198,6 +199,7 @@ namespace DORVEVIA.NewClient
                     SetControlEnabled(lbl_reg_phone_getcode, false);
                     lbl_reg_phone_getcode.ForeColor = Color.FromName("HotTrack");
                     Reg_Code = Common.StrRandom(6, false, 1);
+                    Reg_Phone = txt_reg_phone.Text;
                     SendSMSByAliyun.sendSms(txt_reg_phone.Text, "{\"code\":\"" + Reg_Code + "\"}", "weltevio", "SMS_TEMPLATE_CODE");
                     timeExpired = 300;
                     timer_reg_code.Interval = 1000;
@@ -307,6 +309,10 @@ namespace DORVEVIA.NewClient
 
         private void listBoxCity_DoubleClick(object sender, EventArgs e)
         {
+            if (listboxProvince.SelectedIndex < 0 || listBoxCity.SelectedIndex < 0)
+            {
+                return;
+            }
             IsClickTxt = false;
             string city = listboxProvince.GetItemText(listboxProvince.Items[listboxProvince.SelectedIndex]) + "-" + listBoxCity.GetItemText(listBoxCity.Items[listBoxCity.SelectedIndex]);
             txt_reg_city.Text = city;
@@ -316,6 +322,10 @@ namespace DORVEVIA.NewClient
         private void txt_reg_city_TextChanged(object sender, EventArgs e)
         {
             string seachTxt = txt_reg_city.Text;
+            if (ListArea == null)//省市列表未能加载
+            {
+                return;
+            }
             if (!string.IsNullOrEmpty(seachTxt) && IsClickTxt)
             {
                 IList provinces = listboxProvince.DataSource as IList;

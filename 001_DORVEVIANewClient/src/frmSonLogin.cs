@@ -191,7 +191,7 @@ namespace DORVEVIA.NewClient
             if (this.txt_phone.Text != "" && this.txt_pwd.Text != "")
             {
                 OnLoadEnd("1");
-                data = Common.PostUrl(configs.SendUrl + "/WebBrowser/GetLoginPostCrust?CompanyID=" + CompanyID + "&UserName=" + Uri.EscapeDataString(this.txt_phone.Text) + "&password=" + Uri.EscapeDataString(this.txt_pwd.Text) + "&StationID=");
+                data = Common.PostUrl(configs.SendUrl + "/WebBrowser/GetLoginPostCrust", "CompanyID=" + CompanyID + "&UserName=" + Uri.EscapeDataString(this.txt_phone.Text) + "&password=" + Uri.EscapeDataString(this.txt_pwd.Text) + "&StationID=");
                 if (data.Contains("无法解析") || data.Contains("远程服务器返回错误") || data.Contains("无法连接到远程服务器"))
                 {
                     OnLoadEnd("0");

@@ -80,6 +80,10 @@ namespace ErpServer
         {
             string path = context.Request.Url.AbsolutePath;
             NameValueCollection q = HttpUtility.ParseQueryString(context.Request.Url.Query, Encoding.UTF8);
+            using (StreamReader body = new StreamReader(context.Request.InputStream, Encoding.UTF8))
+            {
+                q.Add(HttpUtility.ParseQueryString(body.ReadToEnd(), Encoding.UTF8)); // form fields of a POST, as the query's
+            }
             Console.WriteLine(context.Request.HttpMethod + " " + context.Request.Url.PathAndQuery);
             if (path.StartsWith("/update/"))
             {
