@@ -127,6 +127,20 @@ namespace DORVEVIA.Tests
         }
 
         [Fact]
+        public void PagesLogInWithAPasswordThatNeedsEscaping()
+        {
+            Ui.Run(() =>
+            {
+                string id = NewClient.Common.PostUrl(Ui.ServerUrl + "/WebBrowser/CompanyIDByCode?CompanyCode=HX8K2P7Q");
+                NewClient.Common.PostUrl(Ui.ServerUrl + "/WebBrowser/ForgetPassWord", "Phone=13800000002&Pwd=" + Uri.EscapeDataString("a&b+c#1") + "&CompanyId=" + id);
+                string data = NewClient.Common.PostUrl(Ui.ServerUrl + "/WebBrowser/GetLoginPostCrust", "CompanyID=" + id + "&UserName=lisi&password=" + Uri.EscapeDataString("a&b+c#1"));
+                frmMain main = new frmMain(id, "lisi", "a&b+c#1", data, Ui.ServerUrl, 10);
+                main.Show();
+                Assert.Equal("菜单", main.chromeWebBrowser1.Title);
+            });
+        }
+
+        [Fact]
         public void AdvertsOpenTheirPages()
         {
             Ui.Run(() =>

@@ -97,7 +97,7 @@ namespace DORVEVIA.NewClient
             {
                 Directory.CreateDirectory(path);
             }
-            url = ServerUrl + "/WebBrowser/SetRedirectUrl?CompanyID=" + companyid + "&UserName=" + username + "&PassWord=" + password + "&StationID=&DepartmentID=&urls=";
+            url = ServerUrl + "/WebBrowser/SetRedirectUrl?CompanyID=" + companyid + "&UserName=" + Uri.EscapeDataString(username) + "&PassWord=" + Uri.EscapeDataString(password) + "&StationID=&DepartmentID=&urls=";
             settings.DefaultUrl = Directory.GetCurrentDirectory() + "\\load.html";
             settings.CachePath = path;
             settings.LocaleDirPath = Directory.GetCurrentDirectory() + "\\locales";
@@ -296,7 +296,7 @@ namespace DORVEVIA.NewClient
 
             }
 
-            string url = ServerUrl + "/WebBrowser/SetRedirectUrl?CompanyID=" + CompanyID + "&UserName=" + UserName + "&PassWord=" + PassWord + "&StationID=" + StationID + "&DepartmentID=" + deparmentId + "&urls=";
+            string url = ServerUrl + "/WebBrowser/SetRedirectUrl?CompanyID=" + CompanyID + "&UserName=" + Uri.EscapeDataString(UserName) + "&PassWord=" + Uri.EscapeDataString(PassWord) + "&StationID=" + StationID + "&DepartmentID=" + deparmentId + "&urls=";
 
             chromeWebBrowser1.OpenUrl(url + "/Home/LeftTree?tid=2");
             System.Windows.Forms.Application.DoEvents();

@@ -225,8 +225,8 @@ namespace DORVEVIA.NewClient
             {
                 string str = lab_reg_load_code.Text;
                 // The code label is clickable before a code arrives. Clipboard.SetText throws on
-                // an empty string, and the empty catch below then ends the click with no save
-                // dialog.
+                // an empty string, and the catch below then ends the click with no save dialog
+                // and no message.
                 Clipboard.SetText(str);//将字符串复制到剪切板
 
                 string filepath = string.Empty;
@@ -250,9 +250,12 @@ namespace DORVEVIA.NewClient
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                if (lab_reg_load_code.Text != "")//复制或保存失败时告知用户
+                {
+                    new frmMsg("系统提示", "企业码复制或保存失败：" + ex.Message, false).ShowDialog();
+                }
             }
         }
     }
