@@ -236,7 +236,7 @@ namespace DORVEVIA.NewClient
                     Stream stream = webRes.GetResponseStream();
                     if (receivedLength < 0)//未给出文件长度时先读完整个响应
                     {
-                        stream = ReadToEnd(stream);
+                        stream = DORVEVIA.SetUp.AppUpdater.ReadToEnd(stream);
                         receivedLength = stream.Length;
                     }
                     StreamReader sr = new StreamReader(stream);
@@ -311,7 +311,7 @@ namespace DORVEVIA.NewClient
                 Stream stream = webRes.GetResponseStream();
                 if (receivedLength < 0)//未给出文件长度时先读完整个响应
                 {
-                    stream = ReadToEnd(stream);
+                    stream = DORVEVIA.SetUp.AppUpdater.ReadToEnd(stream);
                     receivedLength = stream.Length;
                 }
                 StreamReader sr = new StreamReader(stream);
@@ -516,15 +516,6 @@ namespace DORVEVIA.NewClient
             {
                 throw;//由调用处报告连接失败，不读取旧的列表文件
             }
-        }
-
-        private static Stream ReadToEnd(Stream stream)
-        {
-            MemoryStream ms = new MemoryStream();
-            stream.CopyTo(ms);
-            stream.Close();
-            ms.Position = 0;
-            return ms;
         }
 
         private static bool IsUnderFolder(string folder, string path)

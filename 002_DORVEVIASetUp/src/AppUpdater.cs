@@ -629,7 +629,10 @@ namespace DORVEVIA.SetUp
             }
         }
 
-        private static Stream ReadToEnd(Stream stream)
+        /// <summary>
+        /// 读完整个响应（未给出长度时），返回可读取其长度的流
+        /// </summary>
+        public static Stream ReadToEnd(Stream stream)
         {
             MemoryStream ms = new MemoryStream();
             stream.CopyTo(ms);
