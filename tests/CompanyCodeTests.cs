@@ -62,13 +62,17 @@ namespace DORVEVIA.Tests
                 Ui.Click(forget, "lbl_forget_phone_getcode");
                 Assert.Contains("不是系统管理员", Ui.Messages[1]);
                 Ui.Type(forget, "txt_forget_phone", "13800000001");
+                Ui.Get<ConfigModel>(forget, "configs").SendUrl = Ui.Chunked("<html>错误</html>");
+                Ui.Click(forget, "lbl_forget_phone_getcode");
+                Assert.Contains("远程通讯失败", Ui.Messages[2]);
+                Ui.Get<ConfigModel>(forget, "configs").SendUrl = Ui.ServerUrl;
                 Ui.Click(forget, "lbl_forget_phone_getcode");
                 string code = Ui.LastSmsCode();
                 Assert.Matches("^[0-9]{6}$", code);
                 Ui.Pump(() => Ui.Get<Label>(forget, "lbl_forget_phone_getcode").Text.EndsWith("秒"));
                 Ui.Type(forget, "txt_forget_code", code == "000000" ? "111111" : "000000");
                 Ui.Click(forget, "xbt_forget_submit");
-                Assert.Contains("验证码不正确或失效", Ui.Messages[2]);
+                Assert.Contains("验证码不正确或失效", Ui.Messages[3]);
                 Ui.Type(forget, "txt_forget_code", code);
                 Ui.Click(forget, "xbt_forget_submit");
                 Form bind = Ui.Screen(login);

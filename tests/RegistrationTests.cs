@@ -81,7 +81,7 @@ namespace DORVEVIA.Tests
             Ui.Run(() =>
             {
                 Ui.ResetSettings();
-                File.WriteAllText(Ui.UserInfo, File.ReadAllText(Ui.UserInfo).Replace(Ui.ServerUrl, "http://127.0.0.1:9"));
+                File.WriteAllText(Ui.UserInfo, File.ReadAllText(Ui.UserInfo).Replace(Ui.ServerUrl, Ui.Chunked("<html>错误</html>").TrimEnd('/')));
                 frmLogin login = new frmLogin();
                 login.Show();
                 Ui.Click(Ui.Screen(login), "xbt_company_Registered");

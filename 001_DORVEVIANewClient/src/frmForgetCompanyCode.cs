@@ -82,7 +82,7 @@ namespace DORVEVIA.NewClient
             {
                 // 判断手机号码是否存在
                 string result = Common.PostUrl(this.configs.SendUrl + "/WebBrowser/IsPhone?Phone=" + txt_forget_phone.Text);
-                if (result.Contains("无法解析") || result.Contains("远程服务器返回错误") || result.Contains("无法连接到远程服务器"))
+                if (result.Contains("无法解析") || result.Contains("远程服务器返回错误") || result.Contains("无法连接到远程服务器") || !int.TryParse(result, out _))
                 {
 
                     var m = new frmMsg("系统提示", string.Format("系统问题:{0}；请检查网络连接是否正常。", "远程通讯失败"), false);

@@ -270,7 +270,7 @@ namespace DORVEVIA.NewClient
         {
             JavaScriptSerializer serializer = new JavaScriptSerializer();
             string result = Common.PostUrl(configs.SendUrl + "/WebBrowser/AreaTree");
-            if (result.Contains("无法解析") || result.Contains("远程服务器返回错误") || result.Contains("无法连接到远程服务器"))
+            if (result.Contains("无法解析") || result.Contains("远程服务器返回错误") || result.Contains("无法连接到远程服务器") || !result.StartsWith("["))
             {
                 frmMsg msg = new frmMsg("系统提示", string.Format("系统问题:{0}；请检查网络连接是否正常。", "远程通讯失败"), false);
                 msg.ShowDialog();
