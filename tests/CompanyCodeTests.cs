@@ -62,7 +62,7 @@ namespace DORVEVIA.Tests
                 Ui.Click(forget, "lbl_forget_phone_getcode");
                 Assert.Contains("不是系统管理员", Ui.Messages[1]);
                 Ui.Type(forget, "txt_forget_phone", "13800000001");
-                Ui.Get<ConfigModel>(forget, "configs").SendUrl = Ui.Chunked("<html>错误</html>");
+                Ui.Get<ConfigModel>(forget, "configs").SendUrl = Ui.ErrorPage;
                 Ui.Click(forget, "lbl_forget_phone_getcode");
                 Assert.Contains("远程通讯失败", Ui.Messages[2]);
                 Ui.Get<ConfigModel>(forget, "configs").SendUrl = Ui.ServerUrl;

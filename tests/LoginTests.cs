@@ -88,7 +88,7 @@ namespace DORVEVIA.Tests
                 Ui.Type(forget, "txt_forget_phone", "13900000000");
                 Ui.Click(forget, "lbl_forget_phone_getcode");
                 Ui.Type(forget, "txt_forget_phone", "13800000002");
-                Ui.Get<ConfigModel>(forget, "configs").SendUrl = Ui.Chunked("<html>错误</html>");
+                Ui.Get<ConfigModel>(forget, "configs").SendUrl = Ui.ErrorPage;
                 Ui.Click(forget, "lbl_forget_phone_getcode");
                 Ui.Get<ConfigModel>(forget, "configs").SendUrl = Ui.ServerUrl;
                 Ui.Click(forget, "lbl_forget_phone_getcode");

@@ -42,7 +42,7 @@ namespace DORVEVIA.Tests
                 Ui.Type(reg, "txt_reg_phone", "13700000001");
                 Ui.Click(reg, "lbl_reg_phone_getcode");
                 Ui.Type(reg, "txt_reg_company", "宁波新居地产");
-                Ui.Get<ConfigModel>(reg, "configs").SendUrl = Ui.Chunked("<html>错误</html>");
+                Ui.Get<ConfigModel>(reg, "configs").SendUrl = Ui.ErrorPage;
                 Ui.Click(reg, "lbl_reg_phone_getcode");
                 Ui.Get<ConfigModel>(reg, "configs").SendUrl = Ui.ServerUrl;
                 Ui.Click(reg, "lbl_reg_phone_getcode");
@@ -81,7 +81,7 @@ namespace DORVEVIA.Tests
             Ui.Run(() =>
             {
                 Ui.ResetSettings();
-                File.WriteAllText(Ui.UserInfo, File.ReadAllText(Ui.UserInfo).Replace(Ui.ServerUrl, Ui.Chunked("<html>错误</html>").TrimEnd('/')));
+                File.WriteAllText(Ui.UserInfo, File.ReadAllText(Ui.UserInfo).Replace(Ui.ServerUrl, Ui.ErrorPage.TrimEnd('/')));
                 frmLogin login = new frmLogin();
                 login.Show();
                 Ui.Click(Ui.Screen(login), "xbt_company_Registered");

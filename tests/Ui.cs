@@ -28,6 +28,10 @@ namespace DORVEVIA.Tests
         public static readonly string UserInfo = Path.Combine(Dir, "UserInfo.xml");
         private static string serverUrl;
         private static readonly StringWriter serverLog = new StringWriter();
+        private static string errorPage;
+
+        /// <summary>One server, started on first use, that answers every request with an error page instead of the ERP's reply.</summary>
+        public static string ErrorPage => errorPage ?? (errorPage = Chunked("<html>错误</html>"));
 
         /// <summary>The requests (method, path and query) the stand-in has logged since this test began.</summary>
         public static string ServerLog => serverLog.ToString();
@@ -57,13 +61,13 @@ namespace DORVEVIA.Tests
             int port = FreePort();
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
             listener.Start();
+            byte[] bytes = System.Text.Encoding.UTF8.GetBytes(text);
             new Thread(() =>
             {
                 while (true)
                 {
                     HttpListenerResponse response = listener.GetContext().Response;
                     response.SendChunked = true;
-                    byte[] bytes = System.Text.Encoding.UTF8.GetBytes(text);
                     response.OutputStream.Write(bytes, 0, bytes.Length);
                     response.Close();
                 }
