@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using DORVEVIA.NewClient;
 using DORVEVIA.SetUp;
@@ -57,6 +58,15 @@ namespace DORVEVIA.Tests
                     Ui.Wait(500);
                     Ui.Pump(() => !Application.OpenForms.OfType<frmLoading>().Any(), 10);
                 }
+                // the user closes the loading window himself (Alt+F4): the watcher still ends
+                son.OnLoadEnd("1");
+                Thread watcher = Ui.Get<Thread>(son, "newThread");
+                Ui.Pump(() => Application.OpenForms.OfType<frmLoading>().Any(f => f.IsHandleCreated));
+                Form loading = Application.OpenForms.OfType<frmLoading>().First();
+                loading.Invoke(new MethodInvoker(loading.Close));
+                Ui.Pump(() => !Application.OpenForms.OfType<frmLoading>().Any(), 10);
+                son.OnLoadEnd("0");
+                Assert.True(watcher.Join(3000));
                 Ui.LogIn(son, "zhangsan", "123456");
                 Assert.Equal(DialogResult.OK, login.DialogResult);
             });

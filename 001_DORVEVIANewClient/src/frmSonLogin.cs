@@ -247,10 +247,11 @@ namespace DORVEVIA.NewClient
               {
                   frms = new frmLoading("登录中,请稍后...");
                   frms.ShowDialog();
+                  frms.Dispose();
               });
                 newThread = new Thread(() => //新建线程
                 {
-                    while (true)
+                    while (frms == null || !frms.IsDisposed)//用户自己关闭（Alt+F4）的加载窗口已释放，不再等待
                     {
                         //搜索数据的时候将 访问数据库的方法放在后台进行 关闭加载窗口的线程为 线程监视
                         if (frms != null && frms.IsHandleCreated && token.IsCancellationRequested == true)
