@@ -56,17 +56,18 @@ namespace DORVEVIA.Tests
                     son.OnLoadEnd("0");
                     // one loading window at a time: Mono's X11 drawing is not safe on many threads at once
                     Ui.Wait(500);
-                    Ui.Pump(() => !Application.OpenForms.OfType<frmLoading>().Any(), 10);
+                    Ui.Pump(() => !Ui.OpenForms().OfType<frmLoading>().Any(), 10);
                 }
                 // the user closes the loading window himself (Alt+F4): the watcher still ends
                 son.OnLoadEnd("1");
                 Thread watcher = Ui.Get<Thread>(son, "newThread");
-                Ui.Pump(() => Application.OpenForms.OfType<frmLoading>().Any(f => f.IsHandleCreated));
-                Form loading = Application.OpenForms.OfType<frmLoading>().First();
+                Ui.Pump(() => Ui.OpenForms().OfType<frmLoading>().Any(f => f.IsHandleCreated));
+                Form loading = Ui.OpenForms().OfType<frmLoading>().First();
                 loading.Invoke(new MethodInvoker(loading.Close));
-                Ui.Pump(() => !Application.OpenForms.OfType<frmLoading>().Any(), 10);
+                Ui.Pump(() => !Ui.OpenForms().OfType<frmLoading>().Any(), 10);
                 son.OnLoadEnd("0");
-                Assert.True(watcher.Join(3000));
+                // the UI thread keeps pumping, as the program's does: the loading window's thread may still need it to finish
+                Ui.Pump(() => !watcher.IsAlive, 10);
                 Ui.LogIn(son, "zhangsan", "123456");
                 Assert.Equal(DialogResult.OK, login.DialogResult);
             });

@@ -129,12 +129,12 @@ namespace DORVEVIA.Tests
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
                 timer.Tick += (s, e) =>
                 {
-                    foreach (frmMsg msg in Application.OpenForms.OfType<frmMsg>().Where(f => f.Visible && f.DialogResult == DialogResult.None).ToList())
+                    foreach (frmMsg msg in OpenForms().OfType<frmMsg>().Where(f => f.Visible && f.DialogResult == DialogResult.None))
                     {
                         Messages.Add(msg.Controls["lab_Message"].Text);
                         msg.DialogResult = Answer;
                     }
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && f.DialogResult == DialogResult.None && !(f is frmMsg)).ToList())
+                    foreach (Form form in OpenForms().Where(f => f.Modal && f.Visible && f.DialogResult == DialogResult.None && !(f is frmMsg)))
                     {
                         Dialog?.Invoke(form);
                     }
@@ -149,7 +149,7 @@ namespace DORVEVIA.Tests
                     error = ex;
                 }
                 timer.Dispose();
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                foreach (Form form in OpenForms())
                 {
                     form.Dispose();
                 }
@@ -162,6 +162,15 @@ namespace DORVEVIA.Tests
             if (error != null)
             {
                 throw new Exception(error.GetType().Name + ": " + error.Message, error);
+            }
+        }
+
+        /// <summary>The open forms, copied under the lock Mono takes when another thread's window opens or closes.</summary>
+        public static List<Form> OpenForms()
+        {
+            lock (Application.OpenForms)
+            {
+                return Application.OpenForms.Cast<Form>().ToList();
             }
         }
 

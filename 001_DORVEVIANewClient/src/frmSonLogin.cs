@@ -256,7 +256,7 @@ namespace DORVEVIA.NewClient
                         //搜索数据的时候将 访问数据库的方法放在后台进行 关闭加载窗口的线程为 线程监视
                         if (frms != null && frms.IsHandleCreated && token.IsCancellationRequested == true)
                         {
-                            frms.Invoke(new MethodInvoker(frms.Close));//在加载窗口自己的线程上关闭
+                            frms.BeginInvoke(new MethodInvoker(frms.Close)).AsyncWaitHandle.WaitOne(100);//在加载窗口自己的线程上关闭；该线程已结束（窗口刚被用户关闭）时不一直等
                             if (!frms.Visible)//被另一个模态窗口禁用时不响应关闭，再试
                             {
                                 return;
@@ -271,6 +271,10 @@ namespace DORVEVIA.NewClient
             else if (objThread != null)
             {
                 cts.Cancel();
+                while (objThread.IsAlive)//等加载窗口在它自己的线程上关好，随后的对话框才不会与它同时改动打开的窗口列表
+                {
+                    Application.DoEvents();
+                }
                 objThread = null;
                 newThread = null;
             }
