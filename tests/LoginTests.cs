@@ -66,7 +66,7 @@ namespace DORVEVIA.Tests
                 loading.Invoke(new MethodInvoker(loading.Close));
                 Ui.Pump(() => !Ui.OpenForms().OfType<frmLoading>().Any(), 10);
                 son.OnLoadEnd("0");
-                // the UI thread keeps pumping, as the program's does: the loading window's thread may still need it to finish
+                // the window is disposed once OnLoadEnd returns; its watcher ends too (the UI thread pumps meanwhile, as the program's does)
                 Ui.Pump(() => !watcher.IsAlive, 10);
                 Ui.LogIn(son, "zhangsan", "123456");
                 Assert.Equal(DialogResult.OK, login.DialogResult);
