@@ -33,8 +33,9 @@ namespace DORVEVIA.Tests
         /// <summary>One server, started on first use, that answers every request with an error page instead of the ERP's reply.</summary>
         public static string ErrorPage => errorPage ?? (errorPage = Chunked("<html>错误</html>"));
 
-        /// <summary>The requests (method, path and query) the stand-in has logged since this test began.</summary>
-        public static string ServerLog => serverLog.ToString();
+        /// <summary>The requests (method, path and query) the stand-in has logged since this test began;
+        /// Mono's own X11 error reports, which name controls with their text, go to the same output and are left out.</summary>
+        public static string ServerLog => string.Join("\n", serverLog.ToString().Split('\n').Where(line => line.StartsWith("GET /") || line.StartsWith("POST /")));
 
         /// <summary>The stand-in server, started once in this process on a free port.</summary>
         public static string ServerUrl
