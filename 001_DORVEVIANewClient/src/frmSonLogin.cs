@@ -271,10 +271,7 @@ namespace DORVEVIA.NewClient
             else if (objThread != null)
             {
                 cts.Cancel();
-                while (objThread.IsAlive)//等加载窗口在它自己的线程上关好，随后的对话框才不会与它同时改动打开的窗口列表
-                {
-                    Application.DoEvents();
-                }
+                objThread.Join();//等加载窗口在它自己的线程上关好，随后的对话框才不会与它同时改动打开的窗口列表；此间本线程不绘制，免得与它同时绘制
                 objThread = null;
                 newThread = null;
             }
