@@ -11,16 +11,14 @@ namespace DORVEVIA.NewClient
         {
             get
             {
-                string secret = "YOUR_AES_KEY_32_BYTES_GOES_HERE!";
-                return secret;
+                return "YOUR_AES_KEY_32_BYTES_GOES_HERE!";
             }
         }
         private static string IV
         {
             get
             {
-                string secret = "YOUR_AES_IV_16B!";
-                return secret;
+                return "YOUR_AES_IV_16B!";
             }
         }
         /// <summary>
@@ -128,12 +126,11 @@ namespace DORVEVIA.NewClient
         }
         public static string Encrypt(string plaintext)
         {
-            string data = plaintext;
             string md5Data = string.Empty;
 
             MD5 md5 = MD5.Create();
 
-            byte[] result = md5.ComputeHash(Encoding.Unicode.GetBytes(data));
+            byte[] result = md5.ComputeHash(Encoding.Unicode.GetBytes(plaintext));
             for (int i = 0; i < result.Length; i++)
             {
                 md5Data += result[i].ToString("X");
