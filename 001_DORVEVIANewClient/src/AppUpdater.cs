@@ -70,8 +70,7 @@ namespace DORVEVIA.NewClient
             {
                 throw new Exception("与服务器连接失败,操作超时!");
             }
-            XmlFiles newXml = new XmlFiles((newPath + xmlName));
-            return newXml;
+            return new XmlFiles(newPath + xmlName);
         }
         /// <summary>
         /// 获取本地Xml
@@ -218,7 +217,6 @@ namespace DORVEVIA.NewClient
         public void DownloadUpdateFiles(List<UpdateFileInfo> files)
         {
             
-            WebClient wc = new WebClient();
             int i = 0;
             foreach (UpdateFileInfo item in files)
             {
@@ -241,18 +239,18 @@ namespace DORVEVIA.NewClient
                     }
                     StreamReader sr = new StreamReader(stream);
                     byte[] readBytes = new byte[receivedLength];//总字节数
-                    int infiltratesLength = readBytes.Length;//接收字节数
+                    int remainingLength = readBytes.Length;//未接收字节数
                     int rec = 0;
                     //receivedLength剩余文件大小
                     while (receivedLength > 0)
                     {
                         
                         DateTime start = DateTime.Now;
-                        int size = stream.Read(readBytes, rec, infiltratesLength);
+                        int size = stream.Read(readBytes, rec, remainingLength);
                         if (size == 0)
                             break;
                         rec += size;
-                        infiltratesLength -= size;
+                        remainingLength -= size;
                         float kb1 = rec / 1024f;
                         float kb2 = readBytes.Length / 1024f;
                         int percent = Convert.ToInt32((kb1 / kb2) * 100f);
@@ -263,7 +261,7 @@ namespace DORVEVIA.NewClient
                             ev.Percent = percent;
                             ev.Index = i;
                             ev.FileName = name;
-                            if (((TimeSpan)(end - start)).TotalSeconds != 0)
+                            if ((end - start).TotalSeconds != 0)
                             {
                                 ev.Speed = size / ((float)(end - start).TotalSeconds) / 1024;
                             }
@@ -285,7 +283,7 @@ namespace DORVEVIA.NewClient
                 }
                 catch (WebException we)
                 {
-                    MessageBox.Show("更新文件下载失败！" + we.Message.ToString(), "错误", MessageBoxButtons.OK,
+                    MessageBox.Show("更新文件下载失败！" + we.Message, "错误", MessageBoxButtons.OK,
                              MessageBoxIcon.Error);
                 }
             }
@@ -295,8 +293,6 @@ namespace DORVEVIA.NewClient
         public void DownloadFile(UpdateFileInfo file,int index=0)
         {
             
-            WebClient wc = new WebClient();
-          
             string name = file.Name.Trim();
             string dest = newPath + name;
             if (!IsUnderFolder(newPath, dest))
@@ -316,18 +312,18 @@ namespace DORVEVIA.NewClient
                 }
                 StreamReader sr = new StreamReader(stream);
                 byte[] readBytes = new byte[receivedLength];//总字节数
-                int infiltratesLength = readBytes.Length;//接收字节数
+                int remainingLength = readBytes.Length;//未接收字节数
                 int rec = 0;
                 //receivedLength剩余文件大小
                 while (receivedLength > 0)
                 {
 
                     DateTime start = DateTime.Now;
-                    int size = stream.Read(readBytes, rec, infiltratesLength);
+                    int size = stream.Read(readBytes, rec, remainingLength);
                     if (size == 0)
                         break;
                     rec += size;
-                    infiltratesLength -= size;
+                    remainingLength -= size;
                     float kb1 = rec / 1024f;
                     float kb2 = readBytes.Length / 1024f;
                     int percent = Convert.ToInt32((kb1 / kb2) * 100f);
@@ -338,7 +334,7 @@ namespace DORVEVIA.NewClient
                         ev.Percent = percent;
                         ev.Index = index;
                         ev.FileName = name;
-                        if (((TimeSpan)(end - start)).TotalSeconds != 0)
+                        if ((end - start).TotalSeconds != 0)
                         {
                             ev.Speed = size / ((float)(end - start).TotalSeconds) / 1024;
                         }
@@ -359,7 +355,7 @@ namespace DORVEVIA.NewClient
             }
             catch (WebException we)
             {
-                MessageBox.Show("更新文件下载失败！" + we.Message.ToString(), "错误", MessageBoxButtons.OK,
+                MessageBox.Show("更新文件下载失败！" + we.Message, "错误", MessageBoxButtons.OK,
                          MessageBoxIcon.Error);
             }
             
