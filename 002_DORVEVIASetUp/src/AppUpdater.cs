@@ -86,9 +86,7 @@ namespace DORVEVIA.SetUp
                
             }
           
-            string serverXml = newPath + this.xmlName;
-            XmlFiles xmlFile = new XmlFiles(serverXml);
-            return xmlFile;
+            return new XmlFiles(newPath + this.xmlName);
         }
         /// <summary>
         /// 获取本地xml
@@ -130,15 +128,15 @@ namespace DORVEVIA.SetUp
         public List<UpdateFileInfo> CheckForUpdate(XmlFiles newsXml, XmlFiles oldsXml)
         {
             List<UpdateFileInfo> files = new List<UpdateFileInfo>();
-            string ver2 = newsXml.SelectSingleNode("/Servers/Updater/File").Attributes["Ver"].Value.Trim();
+            string newVer = newsXml.SelectSingleNode("/Servers/Updater/File").Attributes["Ver"].Value.Trim();
             if (oldsXml != null)
             {
                 
-                string ver1 = oldsXml.SelectSingleNode("/Servers/Updater/File").Attributes["Ver"].Value.Trim();
-                if (ver2 != ver1)
+                string oldVer = oldsXml.SelectSingleNode("/Servers/Updater/File").Attributes["Ver"].Value.Trim();
+                if (newVer != oldVer)
                 {
                     //获取需要更新的文件
-                    XmlNodeList nodes = newsXml.SelectNodes("/Servers/Files/File[@Ver=\"" + ver2 +"\"]");
+                    XmlNodeList nodes = newsXml.SelectNodes("/Servers/Files/File[@Ver=\"" + newVer +"\"]");
                     foreach (XmlNode node in nodes)
                     {
                         string name = node.Attributes["Name"].Value;
@@ -225,7 +223,6 @@ namespace DORVEVIA.SetUp
                 CryptoStream cs = new CryptoStream(ms, des.CreateDecryptor(), CryptoStreamMode.Write);
                 cs.Write(inputByteArray, 0, inputByteArray.Length);
                 cs.FlushFinalBlock();
-                StringBuilder ret = new StringBuilder();
 
                 return System.Text.Encoding.Default.GetString(ms.ToArray());
             }
@@ -269,7 +266,6 @@ namespace DORVEVIA.SetUp
         /// <param name="files"></param>
         public void DownloadUpdateFiles(List<UpdateFileInfo> files)
         {
-            WebClient client = new WebClient();
             int index=0;
             foreach (UpdateFileInfo file in files)
             {
@@ -295,7 +291,7 @@ namespace DORVEVIA.SetUp
                     StreamReader streamReader = new StreamReader(stream);
 
                     byte[] buffer = new byte[fileSize];
-                    int totalByteSize = buffer.Length;
+                    int remainingSize = buffer.Length;
                     int loadSize = 0;
                     int chunkSize;
 
@@ -303,12 +299,12 @@ namespace DORVEVIA.SetUp
                     {
                         DateTime start = DateTime.Now;
                         
-                        chunkSize = stream.Read(buffer, loadSize, totalByteSize);
+                        chunkSize = stream.Read(buffer, loadSize, remainingSize);
 
                         if (chunkSize == 0) break;
 
                         loadSize += chunkSize;
-                        totalByteSize -= chunkSize;
+                        remainingSize -= chunkSize;
 
                         float f1 = loadSize / 1024.0f;
                         float f2 = buffer.Length / 1024.0f;
@@ -335,10 +331,10 @@ namespace DORVEVIA.SetUp
                     CreateDirtory(progremFile);
 
                     
-                    using (FileStream sr = new FileStream(progremFile, FileMode.Create, FileAccess.Write))
+                    using (FileStream fs = new FileStream(progremFile, FileMode.Create, FileAccess.Write))
                     {
-                        sr.Write(buffer, 0, buffer.Length);
-                        sr.Close();
+                        fs.Write(buffer, 0, buffer.Length);
+                        fs.Close();
                      
                     }
 
@@ -350,7 +346,7 @@ namespace DORVEVIA.SetUp
                 }
                 catch (WebException ex)
                 {
-                    MessageBox.Show("更新文件下载失败！" + ex.Message.ToString(), "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show("更新文件下载失败！" + ex.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -361,8 +357,6 @@ namespace DORVEVIA.SetUp
         /// <param name="file"></param>
         public  void DownloadFile(UpdateFileInfo file, int index = 0)
         {
-            WebClient client = new WebClient();
-           
                 string fileName = file.Name.Trim();
                 string downFile =UpdateUrl + fileName;
                 if (!IsInsideFolder(newPath, newPath + fileName))
@@ -385,19 +379,19 @@ namespace DORVEVIA.SetUp
                     StreamReader streamReader = new StreamReader(stream);
 
                     byte[] buffer = new byte[fileSize];
-                    int totalByteSize = buffer.Length;
+                    int remainingSize = buffer.Length;
                     int loadSize = 0;
                     int chunkSize;
 
                     while (fileSize > 0)
                     {
                         DateTime start = DateTime.Now;
-                        chunkSize = stream.Read(buffer, loadSize, totalByteSize);
+                        chunkSize = stream.Read(buffer, loadSize, remainingSize);
 
                         if (chunkSize == 0) break;
 
                         loadSize += chunkSize;
-                        totalByteSize -= chunkSize;
+                        remainingSize -= chunkSize;
 
                         float f1 = loadSize / 1024.0f;
                         float f2 = buffer.Length / 1024.0f;
@@ -422,10 +416,10 @@ namespace DORVEVIA.SetUp
 
                     CreateDirtory(progremFile);
                     //创建文件
-                    using (FileStream sr = new FileStream(progremFile, FileMode.Create, FileAccess.Write))
+                    using (FileStream fs = new FileStream(progremFile, FileMode.Create, FileAccess.Write))
                     {
-                        sr.Write(buffer, 0, buffer.Length);
-                        sr.Close();
+                        fs.Write(buffer, 0, buffer.Length);
+                        fs.Close();
                     }
 
                     stream.Close();
@@ -434,7 +428,7 @@ namespace DORVEVIA.SetUp
                 }
                 catch (WebException ex)
                 {
-                    MessageBox.Show("更新文件下载失败！" + ex.Message.ToString(), "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show("更新文件下载失败！" + ex.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             
         }
