@@ -23,7 +23,7 @@ namespace DORVEVIA.SetUp
         public string xmlPath = Application.StartupPath + "\\Servers.xml";
         private AppUpdater app = new AppUpdater();
         private bool isSucceed = true;
-        private Timer timer_1 = new Timer();
+        private Timer timer_download = new Timer();
         private BackgroundWorker worker = new BackgroundWorker();
         private System.Threading.SynchronizationContext SyncContext;
         List<UpdateFileInfo> files;
@@ -32,9 +32,9 @@ namespace DORVEVIA.SetUp
             SetMessage("正在准备更新...", 1);
             GetUpdateList();
             //异步操作
-            timer_1.Tick += new EventHandler(timer_1_Tick);
-            timer_1.Interval = 2000;
-            timer_1.Start();
+            timer_download.Tick += new EventHandler(timer_download_Tick);
+            timer_download.Interval = 2000;
+            timer_download.Start();
             btn_Close.Visible = false;
             
 
@@ -87,11 +87,11 @@ namespace DORVEVIA.SetUp
             this.Cursor = Cursors.Default;
         }
 
-        private void timer_1_Tick(object sender, EventArgs e)
+        private void timer_download_Tick(object sender, EventArgs e)
         {
             //禁用Tick事件,防止事件反复触发
-            timer_1.Stop();
-            timer_1.Dispose();
+            timer_download.Stop();
+            timer_download.Dispose();
 
             Application.DoEvents();
             Cursor = Cursors.WaitCursor;
@@ -122,8 +122,7 @@ namespace DORVEVIA.SetUp
             int index = 0;
             foreach (UpdateFileInfo file in files)
             {
-                int count = files.Count;
-                SetMessage(count.ToString(), 3, index);
+                SetMessage(files.Count.ToString(), 3, index);
                 index++;
                 SetMessage("当前更新进度:" + index + "/" + files.Count, 1);
                 SetMessage(file.Name, 2);
@@ -150,7 +149,7 @@ namespace DORVEVIA.SetUp
             catch (Exception ex)
             {
                 isSucceed = false;
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
