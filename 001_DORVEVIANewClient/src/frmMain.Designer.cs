@@ -415,7 +415,7 @@ namespace DORVEVIA.NewClient
             this.pib_righttree.Tag = "8";
             this.toolTip.SetToolTip(this.pib_righttree, "收缩菜单");
             this.pib_righttree.Visible = false;
-            this.pib_righttree.Click += new System.EventHandler(this.label1_Click);
+            this.pib_righttree.Click += new System.EventHandler(this.btn_righttree_Click);
             // 
             // btn_left
             // 
@@ -457,7 +457,7 @@ namespace DORVEVIA.NewClient
             this.pib_lefttree.TabStop = false;
             this.pib_lefttree.Tag = "8";
             this.toolTip.SetToolTip(this.pib_lefttree, "收缩菜单");
-            this.pib_lefttree.Click += new System.EventHandler(this.label2_Click);
+            this.pib_lefttree.Click += new System.EventHandler(this.btn_lefttree_Click);
             // 
             // picBoxShuaXin
             // 
@@ -616,7 +616,7 @@ namespace DORVEVIA.NewClient
             this.pan_Close.Name = "pan_Close";
             this.pan_Close.Size = new System.Drawing.Size(129, 25);
             this.pan_Close.TabIndex = 1;
-            this.pan_Close.Click += new System.EventHandler(this.label1_Click);
+            this.pan_Close.Click += new System.EventHandler(this.btn_righttree_Click);
             // 
             // btn_righttree
             // 
@@ -631,7 +631,7 @@ namespace DORVEVIA.NewClient
             this.btn_righttree.TabIndex = 3;
             this.toolTip.SetToolTip(this.btn_righttree, "显示菜单");
             this.btn_righttree.UseVisualStyleBackColor = false;
-            this.btn_righttree.Click += new System.EventHandler(this.label1_Click);
+            this.btn_righttree.Click += new System.EventHandler(this.btn_righttree_Click);
             // 
             // pan_Stations
             // 
@@ -664,7 +664,7 @@ namespace DORVEVIA.NewClient
             this.pan_Open.Name = "pan_Open";
             this.pan_Open.Size = new System.Drawing.Size(129, 25);
             this.pan_Open.TabIndex = 0;
-            this.pan_Open.Click += new System.EventHandler(this.label2_Click);
+            this.pan_Open.Click += new System.EventHandler(this.btn_lefttree_Click);
             this.pan_Open.MouseLeave += new System.EventHandler(this.btn_lefttree_MouseLeave);
             this.pan_Open.MouseHover += new System.EventHandler(this.btn_lefttree_MouseHover);
             // 
@@ -680,7 +680,7 @@ namespace DORVEVIA.NewClient
             this.btn_lefttree.TabIndex = 2;
             this.toolTip.SetToolTip(this.btn_lefttree, "隐藏菜单");
             this.btn_lefttree.UseVisualStyleBackColor = false;
-            this.btn_lefttree.Click += new System.EventHandler(this.label2_Click);
+            this.btn_lefttree.Click += new System.EventHandler(this.btn_lefttree_Click);
             this.btn_lefttree.MouseLeave += new System.EventHandler(this.btn_lefttree_MouseLeave);
             this.btn_lefttree.MouseHover += new System.EventHandler(this.btn_lefttree_MouseHover);
             // 
@@ -869,7 +869,7 @@ namespace DORVEVIA.NewClient
             this.Name = "frmMain";
             this.Text = "TELNELIO";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.frmMain_Load);
             this.pan_Top.ResumeLayout(false);
             this.pan_Top.PerformLayout();
             this.pan_Btns.ResumeLayout(false);

@@ -58,7 +58,7 @@ namespace DORVEVIA.NewClient
 
         public int OutTime = 10;
         public string url = "";
-        public string catchPath = "";
+        public string cachePath = "";
         public string ServerUrl = "http://work.example/";
         public string DataStr = "";
         public string CompanyID = "";
@@ -110,7 +110,7 @@ namespace DORVEVIA.NewClient
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void Form1_Load(object sender, EventArgs e)
+        private void frmMain_Load(object sender, EventArgs e)
         {
             FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             MaximumSize = new System.Drawing.Size(Screen.PrimaryScreen.WorkingArea.Width, Screen.PrimaryScreen.WorkingArea.Height);
@@ -309,8 +309,7 @@ namespace DORVEVIA.NewClient
         /// <param name="e"></param>
         private void BrowserNewWindow(object sender, NewWindowEventArgs e)
         {
-            string NewUrl = e.NewUrl;
-            this.Tag = this.Tag == null ? NewUrl + "|" : this.Tag.ToString() + NewUrl + "|";
+            this.Tag = this.Tag == null ? e.NewUrl + "|" : this.Tag.ToString() + e.NewUrl + "|";
         }
 
         /// <summary>
@@ -465,7 +464,7 @@ namespace DORVEVIA.NewClient
                     a_tab.Left = list.Count * leftNum;
 
                     CSharpBrowserSettings a_settings = new CSharpBrowserSettings();
-                    a_settings.CachePath = catchPath;
+                    a_settings.CachePath = cachePath;
                     a_settings.DefaultUrl = newUrl;
 
                     ChromeWebBrowser a_browser = new ChromeWebBrowser(a_settings);
@@ -550,7 +549,7 @@ namespace DORVEVIA.NewClient
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void label2_Click(object sender, EventArgs e)
+        private void btn_lefttree_Click(object sender, EventArgs e)
         {
             pan_Left.Width = 20;
             pan_Open.Width = 20;
@@ -575,7 +574,7 @@ namespace DORVEVIA.NewClient
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void label1_Click(object sender, EventArgs e)
+        private void btn_righttree_Click(object sender, EventArgs e)
         {
             pan_Close.Dock = DockStyle.Bottom;
             pan_Left.Width = 129;
@@ -668,10 +667,10 @@ namespace DORVEVIA.NewClient
                     }
                     break;
                 case 2:
-                    frmLock f_law = new frmLock(this, ServerUrl);
+                    frmLock f_lock = new frmLock(this, ServerUrl);
                     tim_Lock.Enabled = false;
 
-                    if (f_law.ShowDialog() == DialogResult.OK)
+                    if (f_lock.ShowDialog() == DialogResult.OK)
                     {
                         tim_Lock.Enabled = true;
                         chromeWebBrowser1.Reload();
@@ -853,9 +852,8 @@ namespace DORVEVIA.NewClient
                     lab_title.Text = name;
                     lab_TitltName.Tag = url;
                     lab_TitltName.Left = (panel5.Width - lab_TitltName.Width) / 2;
-                    string textlone = "  " + text;
                     lab_Contract.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold);
-                    lab_Contract.Text = textlone;
+                    lab_Contract.Text = "  " + text;
                     lab_Contract.Tag = url;
                     switch (color)
                     {
@@ -996,11 +994,11 @@ namespace DORVEVIA.NewClient
 
         private void labeltitle_Click(object sender, EventArgs e)
         {
-            var procss = sender as Control;
-            if (procss.Tag != null)
+            var control = sender as Control;
+            if (control.Tag != null)
             {
                 string url = "";
-                switch (procss.Tag.ToString())
+                switch (control.Tag.ToString())
                 {
                     case "1":
                         url = ServerUrl + "/APIPullHouse/Index?chk_SourceType=2&chk_InformationSource=1";
@@ -1059,8 +1057,6 @@ namespace DORVEVIA.NewClient
                     string url = ServerUrl + arr[2];
                     string color = arr[4];
 
-                    var m_pan = this.panel1;
-
                     Label g_lab = new Label();
                     g_lab.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Bold);
                     g_lab.BackColor = System.Drawing.Color.Transparent;
@@ -1074,7 +1070,7 @@ namespace DORVEVIA.NewClient
                     g_lab.MouseHover += new EventHandler(newLable_MouseHover);
                     g_lab.MouseLeave += new EventHandler(newLable_MouseLeave);
                     g_lab.Click += new EventHandler(newLable_Click);
-                    m_pan.Controls.Add(g_lab);
+                    panel1.Controls.Add(g_lab);
 
                     this.panel1.Tag = null;
                 }
