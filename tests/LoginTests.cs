@@ -60,7 +60,7 @@ namespace DORVEVIA.Tests
                 }
                 // the user closes the loading window himself (Alt+F4): the watcher still ends
                 son.OnLoadEnd("1");
-                Thread watcher = Ui.Get<Thread>(son, "newThread");
+                Thread watcher = Ui.Get<Thread>(son, "watcherThread");
                 Ui.Pump(() => Ui.OpenForms().OfType<frmLoading>().Any(f => f.IsHandleCreated));
                 Form loading = Ui.OpenForms().OfType<frmLoading>().First();
                 loading.Invoke(new MethodInvoker(loading.Close));

@@ -14,9 +14,9 @@ namespace DORVEVIA.NewClient
         #region 变量
 
         ConfigModel configs = new ConfigModel(false);
-        private Thread objThread = null;
+        private Thread loadingThread = null;
         private CancellationTokenSource cts = null;
-        private Thread newThread = null;
+        private Thread watcherThread = null;
         private frmLoading frms = null;
         string xmlPath = Application.StartupPath + "\\UserInfo.xml";
         public string data = "";
@@ -42,9 +42,9 @@ namespace DORVEVIA.NewClient
         /// </summary>
         private void label1_Click(object sender, EventArgs e)
         {
-            XmlFiles xmlSeiz = new XmlFiles(xmlPath);
+            XmlFiles xmlFile = new XmlFiles(xmlPath);
             //读取key key是在加码机客户端载入的key值  用于确认子公司的 后端公司ID
-            string key = xmlSeiz.SelectSingleNode("/Servers/ServerKey").Attributes["Name"].Value.Trim();
+            string key = xmlFile.SelectSingleNode("/Servers/ServerKey").Attributes["Name"].Value.Trim();
             key = LocalInfo.DecryptString(key);
             CompanyID = Common.PostUrl(configs.SendUrl + "/WebBrowser/CompanyIDByCode?CompanyCode=" + key);
             Guid valid = Guid.Empty;
@@ -52,25 +52,23 @@ namespace DORVEVIA.NewClient
             {
                 xbt_login.Enabled = true;
                 CompanyID = valid.ToString();
-              string d = "系统提示:公司信息获取成功。";
-                frmMsg fm = new frmMsg("系统提示", d, false);
+                frmMsg fm = new frmMsg("系统提示", "系统提示:公司信息获取成功。", false);
                 fm.ShowDialog();
             }
             else
             {
                 xbt_login.Enabled = false;
-                string data = "系统提示:公司信息获取失败，请检查网络或点击重新获取公司信息。";
-                frmMsg frmms = new frmMsg("系统提示", data, false);
+                frmMsg frmms = new frmMsg("系统提示", "系统提示:公司信息获取失败，请检查网络或点击重新获取公司信息。", false);
                 frmms.ShowDialog();
                 return;
             }
             this.Tag = CompanyID;
             ServerUrl = configs.SendUrl;
             //找到缓存中的用户名 并自动输入在文本框中
-            string UserMsg = xmlSeiz.GetNodeValue("//UserName");
-            if (UserMsg != "")
+            string cachedUserName = xmlFile.GetNodeValue("//UserName");
+            if (cachedUserName != "")
             {
-                txt_phone.Text = UserMsg;
+                txt_phone.Text = cachedUserName;
                 txt_pwd.Select();
             }
             else
@@ -79,7 +77,7 @@ namespace DORVEVIA.NewClient
             }
             try
             {
-                XmlNode xnode = xmlSeiz.SelectSingleNode("/Servers/TimeOut");
+                XmlNode xnode = xmlFile.SelectSingleNode("/Servers/TimeOut");
                 if (xnode != null)
                 {
                     int.TryParse(xnode.Attributes["Name"].Value.Trim(), out TimeOut);
@@ -106,9 +104,9 @@ namespace DORVEVIA.NewClient
         private void frmSonLogin_Shown(object sender, EventArgs e)
         {
             xbt_login.Enabled = false;
-            XmlFiles xmlSeiz = new XmlFiles(xmlPath);
+            XmlFiles xmlFile = new XmlFiles(xmlPath);
             //读取key key是在加码机客户端载入的key值  用于确认子公司的 后端公司ID
-            string key = xmlSeiz.SelectSingleNode("/Servers/ServerKey").Attributes["Name"].Value.Trim();
+            string key = xmlFile.SelectSingleNode("/Servers/ServerKey").Attributes["Name"].Value.Trim();
             key = LocalInfo.DecryptString(key);
             CompanyID = Common.PostUrl(configs.SendUrl + "/WebBrowser/CompanyIDByCode?CompanyCode=" + key);
             Guid valid = Guid.Empty;
@@ -119,18 +117,17 @@ namespace DORVEVIA.NewClient
             }
             else
             {
-                string data = "系统提示:公司信息获取失败，请检查网络或点击重新获取公司信息。";
-                frmMsg frmms = new frmMsg("系统提示", data, false);
+                frmMsg frmms = new frmMsg("系统提示", "系统提示:公司信息获取失败，请检查网络或点击重新获取公司信息。", false);
                 frmms.ShowDialog();
                 return;
             }
             this.Tag = CompanyID;
             ServerUrl = configs.SendUrl;
             //找到缓存中的用户名 并自动输入在文本框中
-            string UserMsg = xmlSeiz.GetNodeValue("//UserName");
-            if (UserMsg != "")
+            string cachedUserName = xmlFile.GetNodeValue("//UserName");
+            if (cachedUserName != "")
             {
-                txt_phone.Text = UserMsg;
+                txt_phone.Text = cachedUserName;
                 txt_pwd.Select();
             }
             else
@@ -139,7 +136,7 @@ namespace DORVEVIA.NewClient
             }
             try
             {
-                XmlNode xnode = xmlSeiz.SelectSingleNode("/Servers/TimeOut");
+                XmlNode xnode = xmlFile.SelectSingleNode("/Servers/TimeOut");
                 if (xnode != null)
                 {
                     int.TryParse(xnode.Attributes["Name"].Value.Trim(), out TimeOut);
@@ -237,19 +234,19 @@ namespace DORVEVIA.NewClient
 
         public void OnLoadEnd(object sender)
         {
-            if (objThread == null && sender.ToString() == "1")
+            if (loadingThread == null && sender.ToString() == "1")
             {
                 Control.CheckForIllegalCrossThreadCalls = false;//对Form控件的线程安全操作设为false; 否则 Form.Invalidate()会报错   
                 cts = new CancellationTokenSource();
                 CancellationToken token = cts.Token;//每次加载各用自己的窗口和取消标记，快速的应答不会关错窗口
                 frmLoading frms = null;
-                objThread = new Thread(() => //新建线程
+                loadingThread = new Thread(() => //新建线程
               {
                   frms = new frmLoading("登录中,请稍后...");
                   frms.ShowDialog();
                   frms.Dispose();
               });
-                newThread = new Thread(() => //新建线程
+                watcherThread = new Thread(() => //新建线程
                 {
                     while (frms == null || !frms.IsDisposed)//用户自己关闭（Alt+F4）的加载窗口已释放，不再等待
                     {
@@ -265,15 +262,15 @@ namespace DORVEVIA.NewClient
                     }
                 });
                 // 启动线程
-                objThread.Start();
-                newThread.Start();
+                loadingThread.Start();
+                watcherThread.Start();
             }
-            else if (objThread != null)
+            else if (loadingThread != null)
             {
                 cts.Cancel();
-                objThread.Join();//等加载窗口在它自己的线程上关好，随后的对话框才不会与它同时改动打开的窗口列表；此间本线程不绘制，免得与它同时绘制
-                objThread = null;
-                newThread = null;
+                loadingThread.Join();//等加载窗口在它自己的线程上关好，随后的对话框才不会与它同时改动打开的窗口列表；此间本线程不绘制，免得与它同时绘制
+                loadingThread = null;
+                watcherThread = null;
             }
         }
 
