@@ -138,20 +138,20 @@ namespace DORVEVIA.NewClient
                 // s.
                 Thread.Sleep(5 * 1000);
 
-                string Retstp = Common.PostUrl(string.Format("{0}/WebBrowser/RemoveStep?text={1}&type={2}", configs.SendUrl, Uri.EscapeDataString(LoadText), LoadType));
+                string companyCode = Common.PostUrl(string.Format("{0}/WebBrowser/RemoveStep?text={1}&type={2}", configs.SendUrl, Uri.EscapeDataString(LoadText), LoadType));
                 // A reply counts as failed when it is empty or contains one of these error texts.
                 // It is tried three times: now, after 10 s, and after the user closes the message.
                 // A third failure sends the user to the company code binding form.
-                if (Retstp.Contains("无法解析") || Retstp.Contains("远程服务器返回错误") || Retstp.Contains("无法连接到远程服务器") || Retstp == "")
+                if (companyCode.Contains("无法解析") || companyCode.Contains("远程服务器返回错误") || companyCode.Contains("无法连接到远程服务器") || companyCode == "")
                 {
                     Thread.Sleep(10 * 1000);
-                    Retstp = Common.PostUrl(string.Format("{0}/WebBrowser/RemoveStep?text={1}&type={2}", configs.SendUrl, Uri.EscapeDataString(LoadText), LoadType));
-                    if (Retstp.Contains("无法解析") || Retstp.Contains("远程服务器返回错误") || Retstp.Contains("无法连接到远程服务器") || Retstp == "")
+                    companyCode = Common.PostUrl(string.Format("{0}/WebBrowser/RemoveStep?text={1}&type={2}", configs.SendUrl, Uri.EscapeDataString(LoadText), LoadType));
+                    if (companyCode.Contains("无法解析") || companyCode.Contains("远程服务器返回错误") || companyCode.Contains("无法连接到远程服务器") || companyCode == "")
                     {
                         frmMsg frm = new frmMsg("系统提示", "企业创建成功，企业码返回失败，正在重新获取。", false);
                         frm.ShowDialog();
-                        Retstp = Common.PostUrl(string.Format("{0}/WebBrowser/RemoveStep?text={1}&type={2}", configs.SendUrl, Uri.EscapeDataString(LoadText), LoadType));
-                        if (Retstp.Contains("无法解析") || Retstp.Contains("远程服务器返回错误") || Retstp.Contains("无法连接到远程服务器") || Retstp == "")
+                        companyCode = Common.PostUrl(string.Format("{0}/WebBrowser/RemoveStep?text={1}&type={2}", configs.SendUrl, Uri.EscapeDataString(LoadText), LoadType));
+                        if (companyCode.Contains("无法解析") || companyCode.Contains("远程服务器返回错误") || companyCode.Contains("无法连接到远程服务器") || companyCode == "")
                         {
                             frm = new frmMsg("系统提示", "企业创建成功，企业码返回失败，请返回企业码绑定界面点击忘记企业码通过手机号获取企业码。", false);
                             frm.ShowDialog();
@@ -165,10 +165,10 @@ namespace DORVEVIA.NewClient
                 XmlFiles xml = new XmlFiles(xmlPath);
                 // Only the encrypted code is written to the settings file; the plain code is only
                 // shown on the label and saved by the copy action.
-                xml.InsertNode("1.0.0.0", LocalInfo.EncryptString(Retstp), xmlPath, "Servers/ServerKey", "ServerKey");
+                xml.InsertNode("1.0.0.0", LocalInfo.EncryptString(companyCode), xmlPath, "Servers/ServerKey", "ServerKey");
                 pic_reg_load_8.Visible = true;
                 lab_reg_load_step_8.ForeColor = Color.FromName("DodgerBlue");
-                lab_reg_load_code.Text = Retstp;
+                lab_reg_load_code.Text = companyCode;
                 lab_reg_load_code.ForeColor = Color.FromName("DodgerBlue");
                 pic_copy.Visible = true;
                 // The countdown starts at 10 and loses one per tick, so the label shows 9 down to
@@ -186,7 +186,7 @@ namespace DORVEVIA.NewClient
                 // OK; otherwise the form stays put with polling stopped.
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    string spt = Common.PostUrl(string.Format("{0}/WebBrowser/RemoveStep?text={1}&type={2}", configs.SendUrl, Uri.EscapeDataString(LoadText), LoadType));
+                    Common.PostUrl(string.Format("{0}/WebBrowser/RemoveStep?text={1}&type={2}", configs.SendUrl, Uri.EscapeDataString(LoadText), LoadType));
                     frmLogin.ChangeFormName = "DORVEVIA.NewClient.frmRegistration";
                     frmLogin.ChangeSonForm();
                 }
@@ -198,7 +198,7 @@ namespace DORVEVIA.NewClient
                 frmMsg frm = new frmMsg("系统提示", "企业创建失败，请联系系统客服", false);
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    string spt = Common.PostUrl(string.Format("{0}/WebBrowser/RemoveStep?text={1}&type={2}", configs.SendUrl, Uri.EscapeDataString(LoadText), LoadType));
+                    Common.PostUrl(string.Format("{0}/WebBrowser/RemoveStep?text={1}&type={2}", configs.SendUrl, Uri.EscapeDataString(LoadText), LoadType));
                     frmLogin.ChangeFormName = "DORVEVIA.NewClient.frmBindCompanyCode";
                     frmLogin.ChangeSonForm();
                 }
@@ -223,11 +223,11 @@ namespace DORVEVIA.NewClient
         {
             try
             {
-                string str = lab_reg_load_code.Text;
+                string code = lab_reg_load_code.Text;
                 // The code label is clickable before a code arrives. Clipboard.SetText throws on
                 // an empty string, and the catch below then ends the click with no save dialog
                 // and no message.
-                Clipboard.SetText(str);//将字符串复制到剪切板
+                Clipboard.SetText(code);//将字符串复制到剪切板
 
                 string filepath = string.Empty;
 
@@ -242,10 +242,10 @@ namespace DORVEVIA.NewClient
                     {
                         // FileMode.Create overwrites an existing file. Encoding.Default writes in
                         // the system's ANSI code page.
-                        using (System.IO.FileStream str1 = new System.IO.FileStream(filepath, System.IO.FileMode.Create, System.IO.FileAccess.Write))
+                        using (System.IO.FileStream fs = new System.IO.FileStream(filepath, System.IO.FileMode.Create, System.IO.FileAccess.Write))
                         {
-                            using (System.IO.TextWriter sw = new System.IO.StreamWriter(str1, Encoding.Default))
-                                sw.Write("获取到的公司企业码：" + str + ",请妥善保管，重新安装或安装新机可通过企业码验证。");
+                            using (System.IO.TextWriter sw = new System.IO.StreamWriter(fs, Encoding.Default))
+                                sw.Write("获取到的公司企业码：" + code + ",请妥善保管，重新安装或安装新机可通过企业码验证。");
                         }
                     }
                 }
