@@ -77,8 +77,8 @@ namespace DORVEVIA.NewClient
             txt_forget_code.Focus();
 
             // 验证手机号码格式是否正确
-            string str1 = "^[1][0-9]{10}$";            
-            if (!string.IsNullOrEmpty(txt_forget_phone.Text) && Regex.IsMatch(txt_forget_phone.Text, str1))
+            string pattern = "^[1][0-9]{10}$";            
+            if (!string.IsNullOrEmpty(txt_forget_phone.Text) && Regex.IsMatch(txt_forget_phone.Text, pattern))
             {
                 // 判断手机号码是否存在
                 string result = Common.PostUrl(this.configs.SendUrl + "/WebBrowser/IsPhone?Phone=" + txt_forget_phone.Text);
